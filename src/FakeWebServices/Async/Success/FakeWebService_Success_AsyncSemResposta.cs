@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using WebServices.Interfaces;
+using XmlSources.Classes.Bases;
+using XmlSources.Classes.NFSe.FakeXml;
+
+namespace WebServices.FakeWebServices.Async.Success
+{
+    public class FakeWebService_Success_AsyncSemResposta : IWebService
+    {
+        private static bool emProcessamento;
+
+        public FakeWebService_Success_AsyncSemResposta()
+        {
+            emProcessamento = false;
+        }
+
+        public object CancelarNfse(EnvioXmlClassNfse classEnvioXml, string username = null, string password = null)
+        {
+            var retornoXmlClass = new FakeXmlResposta
+            {
+                Mensagem = "NFSE Cancelada",
+                FakeDadosXml = ((FakeXmlEnvio)classEnvioXml).FakeDadosXml,
+                Success = true,
+                EmProcessamento = false,
+                Lote = 1,
+                NF = new List<RetornoNotaFiscal>
+                {
+                    new RetornoNotaFiscal
+                    {
+                        NumeroNota = (int)classEnvioXml.NumeroRPS,
+                        CodigoVerificacao = "COD FAKE",
+                        ChaveNFSe = "CHAVE FAKE"
+                    }
+                }
+            };
+
+            return retornoXmlClass;
+        }
+
+        public object ConsultarNfsePorRps(EnvioXmlClassNfse classEnvioXml, string username = null, string password = null)
+        {
+            var retornoXmlClass = new FakeXmlResposta
+            {
+                Mensagem = "NFSE Gerada",
+                FakeDadosXml = ((FakeXmlEnvio)classEnvioXml).FakeDadosXml,
+                Success = true,
+                EmProcessamento = emProcessamento,
+                Lote = 1,
+                NF = new List<RetornoNotaFiscal>
+                {
+                    new RetornoNotaFiscal
+                    {
+                        NumeroNota = (int)classEnvioXml.NumeroRPS,
+                        CodigoVerificacao = "COD FAKE",
+                        ChaveNFSe = "CHAVE FAKE"
+                    }
+                }
+            };
+
+            return retornoXmlClass;
+        }
+
+        public object EmitirNfse(EnvioXmlClassNfse classEnvioXml, string username = null, string password = null)
+        {
+            emProcessamento = true;
+            var retornoXmlClass = new FakeXmlResposta
+            {
+                FakeDadosXml = ((FakeXmlEnvio)classEnvioXml).FakeDadosXml,
+                EmProcessamento = true,
+                Success = true
+            };
+
+            return retornoXmlClass;
+        }
+    }
+}

@@ -1,0 +1,55 @@
+namespace WebServices.WS_Sydavia_CalmeRio_Producao {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarNfseServicoTomadoRespostaListaNfse : XmlSources.Classes.Bases.GenericXmlClass, WebServices.Xml_Sources.IConsultarNfseServicoTomadoRespostaListaNfse {
+        
+        private tcCompNfse[] compNfseField;
+        
+        private int proximaPaginaField;
+        
+        private bool proximaPaginaFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CompNfse")]
+        public tcCompNfse[] CompNfse {
+            get {
+                return this.compNfseField;
+            }
+            set {
+                this.compNfseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int ProximaPagina {
+            get {
+                return this.proximaPaginaField;
+            }
+            set {
+                this.proximaPaginaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ProximaPaginaSpecified {
+            get {
+                return this.proximaPaginaFieldSpecified;
+            }
+            set {
+                this.proximaPaginaFieldSpecified = value;
+            }
+        }
+
+        protected override XmlSources.Classes.Bases.Interfaces.IXmlClass[] ChainClassCollection => CompNfse;
+
+        WebServices.Xml_Sources.ItcCompNfse[] WebServices.Xml_Sources.IConsultarNfseServicoTomadoRespostaListaNfse.CompNfse { get => CompNfse; set => CompNfse = WebServices.Xml_Sources.GetLayout_CalmeRio.GetLayout_CalmeRio.GetLayout<tcCompNfse>(value); }
+    }
+}

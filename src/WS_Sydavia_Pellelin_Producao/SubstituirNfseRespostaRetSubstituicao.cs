@@ -1,0 +1,42 @@
+namespace WebServices.WS_Sydavia_Pellelin_Producao {
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using WebServices.Xml_Sources;
+    using XmlSources.Classes.Bases.Interfaces;
+    using XmlSources.Classes.Bases;
+    using WebServices.Xml_Sources.GetLayout_Pellelin;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.abrasf.org.br/nfse.xsd")]
+    public partial class SubstituirNfseRespostaRetSubstituicao : GenericXmlClass, ISubstituirNfseRespostaRetSubstituicao {
+        
+        private SubstituirNfseRespostaRetSubstituicaoNfseSubstituida nfseSubstituidaField;
+        
+        private SubstituirNfseRespostaRetSubstituicaoNfseSubstituidora nfseSubstituidoraField;
+
+        /// <remarks/>
+        public SubstituirNfseRespostaRetSubstituicaoNfseSubstituida NfseSubstituida
+        {
+            get => nfseSubstituidaField;
+            set => nfseSubstituidaField = value;
+        }
+
+        /// <remarks/>
+        public SubstituirNfseRespostaRetSubstituicaoNfseSubstituidora NfseSubstituidora
+        {
+            get => nfseSubstituidoraField;
+            set => nfseSubstituidoraField = value;
+        }
+
+        protected override IXmlClass[] ChainClassCollection => new GenericXmlClass[] { NfseSubstituida, NfseSubstituidora };
+
+        ISubstituirNfseRespostaRetSubstituicaoNfseSubstituida ISubstituirNfseRespostaRetSubstituicao.NfseSubstituida { get => NfseSubstituida; set => NfseSubstituida = value.GetLayout<SubstituirNfseRespostaRetSubstituicaoNfseSubstituida>(); }
+        ISubstituirNfseRespostaRetSubstituicaoNfseSubstituidora ISubstituirNfseRespostaRetSubstituicao.NfseSubstituidora { get => NfseSubstituidora; set => NfseSubstituidora = value.GetLayout<SubstituirNfseRespostaRetSubstituicaoNfseSubstituidora>(); }
+    }
+}
