@@ -1,6 +1,6 @@
 using WebServices.Base;
 using WebServices.Infraestructure;
-using WebServices.Infraestructure.Enums;
+using static WebServices.Infraestructure.Enums;
 using WebServices.Interfaces.DSF;
 using WebServices.WS_DSF_CampoGrande_Producao;
 using XmlSources.Classes.Bases;

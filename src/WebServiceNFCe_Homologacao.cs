@@ -1,5 +1,5 @@
 using WebServices.Base;
-using WebServices.Infraestructure.Enums;
+using static WebServices.Infraestructure.Enums;
 using WebServices.Interfaces;
 
 namespace WebServices

@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace WebServices.Infraestructure
 {
-    public class Enums
+    public partial class Enums
     {
         [Flags]
         public enum TipoWebService : ulong

@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace WebServices.Infraestructure
 {
-    public class Enums
+    public partial class Enums
     {
 
 
