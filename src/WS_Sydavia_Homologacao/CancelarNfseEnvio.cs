@@ -7,6 +7,10 @@ namespace WebServices.WS_Sydavia_Homologacao {
 	/// <summary>
 	/// Envio da requisição para cancelamento de uma NFSe
 	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.abrasf.org.br/nfse.xsd")]
 	public partial class CancelarNfseEnvio : SignableXmlClassNfse<SignatureType>, ICancelarNfseEnvio {
 		

@@ -454,7 +454,7 @@ namespace WebServices.WS_Sydavia_Homologacao
                             DataEmissao = ListaNfse.CompNfse.Nfse.InfNfse.DataEmissao.Date,
                             ValorNota = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                             NotaEstaCancelada = ListaNfse.CompNfse.NfseCancelamento is object,
-                            MotivoCancelamento = ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21),
+                            MotivoCancelamento = ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes?.IndexOf("Motivo Cancelamento:") >= 0 ? ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21) : null,
                             Xml = ListaNfse.CompNfse.Xml,
                             NumeroNota = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.Numero),
                             NumeroRPS = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero),
@@ -531,40 +531,6 @@ namespace WebServices.WS_Sydavia_Homologacao
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.abrasf.org.br/nfse.xsd")]
-    public class CancelarNfseEnvio : EnvioXmlClassNfse, ICancelarNfseEnvio
-    {
-        
-        private tcPedidoCancelamento pedidoField;
-        
-        /// <remarks/>
-        public tcPedidoCancelamento Pedido
-        {
-            get
-            {
-                return this.pedidoField;
-            }
-            set
-            {
-                this.pedidoField = value;
-            }
-        }
-
-        public override long NumeroRPS => 0;
-
-        protected override IXmlClass[] ChainClassCollection => new GenericXmlClass[]
-        {
-            Pedido
-        };
-
-        ItcPedidoCancelamento ICancelarNfseEnvio.Pedido { get => Pedido; set => Pedido = value.GetLayout(); }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.abrasf.org.br/nfse.xsd")]
     public class CancelarNfseResposta : RetornoComNotaXmlClass, ICancelarNfseResposta
     {
         private tcRetCancelamento retCancelamentoField;
@@ -616,7 +582,21 @@ namespace WebServices.WS_Sydavia_Homologacao
             }
         }
 
-        public override bool Sucesso => RetCancelamento is object;
+        /// <summary>
+        /// É sucesso APENAS se for retornada a nota cancelada OU a mensagem de nota cancelada.
+        /// </summary>
+        public override bool Sucesso {
+            get {
+                // A returned confirmation block is enough for success, whatever messages come with
+                // it.
+                if (RetCancelamento != null) return true;
+                // A reply with only messages still counts as success when the error code is E131.
+                // In that case the note is reported as already cancelled, so repeating a
+                // cancellation does not come back as a failure.
+                if (ListaMensagemRetorno != null && CodigoErro == "E131") return true;
+                return false;
+            }
+        }
 
         public override bool NotaJaCancelada => CodigoErro == "E79";
 
