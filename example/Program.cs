@@ -1,8 +1,8 @@
 using System;
-using WebServices.FakeWebServices.Sync.Success;
+using WebServices;
 using WebServices.Interfaces;
+using WebServices.WS_Sydavia_Homologacao;
 using XmlSources.Classes.Bases;
-using XmlSources.Classes.NFSe.FakeXml;
 
 namespace Example
 {
@@ -11,19 +11,62 @@ namespace Example
     /// </summary>
     internal static class Program
     {
-        private static void Main()
+        /// <summary>
+        /// The argument is the Sydavia IssWebWS address (the stand-in's, e.g. http://127.0.0.1:8080/nfse/IssWebWS).
+        /// </summary>
+        private static void Main(string[] args)
         {
-            IWebService ws = new FakeWebService_Success_Sync();
-            var envio = new FakeXmlEnvio(1) { FakeDadosXml = "<Rps/>" };
-
-            Print("EmitirNfse", ws.EmitirNfse(envio));
-            Print("ConsultarNfsePorRps", ws.ConsultarNfsePorRps(envio));
-            Print("CancelarNfse", ws.CancelarNfse(envio));
+            Nfse(args.Length > 0 ? args[0] : "http://127.0.0.1:8080/nfse/IssWebWS");
         }
 
-        private static void Print(string operacao, object resposta)
+        private static void Nfse(string url)
         {
-            var retorno = (RetornoComNotaXmlClass)resposta;
+            IWebService ws = new WebServiceSydavia_Homologacao { Url = url };
+            var prestador = new tcIdentificacaoPrestador { CpfCnpj = new tcCpfCnpj { Cnpj = "11222333000181" }, InscricaoMunicipal = "12345" };
+            var rps = new tcIdentificacaoRps { Numero = DateTime.Now.ToString("HHmmssfff"), Serie = "A", Tipo = 1 };
+            var envio = new GerarNfseEnvio
+            {
+                Rps = new tcDeclaracaoPrestacaoServico
+                {
+                    InfDeclaracaoPrestacaoServico = new tcInfDeclaracaoPrestacaoServico
+                    {
+                        Rps = new tcInfRps { IdentificacaoRps = rps, DataEmissao = DateTime.Now, Status = 1 },
+                        Competencia = DateTime.Today,
+                        Servico = new tcDadosServico
+                        {
+                            Valores = new tcValoresDeclaracaoServico { ValorServicos = 150.25m },
+                            IssRetido = 2, ItemListaServico = "01.07", Discriminacao = "Suporte técnico", CodigoMunicipio = 3550308, ExigibilidadeISS = 1,
+                        },
+                        Prestador = prestador,
+                        Tomador = new tcDadosTomador
+                        {
+                            IdentificacaoTomador = new tcIdentificacaoTomador { CpfCnpj = new tcCpfCnpj { Cnpj = "12345678000199" } },
+                            RazaoSocial = "Tomador Exemplo Ltda",
+                        },
+                        OptanteSimplesNacional = 2,
+                        IncentivoFiscal = 2,
+                    }
+                }
+            };
+
+            var emitida = (RetornoComNotaXmlClass)ws.EmitirNfse(envio);
+            Print("EmitirNfse", emitida);
+            Print("ConsultarNfsePorRps", (RetornoComNotaXmlClass)ws.ConsultarNfsePorRps(new ConsultarNfseRpsEnvio { IdentificacaoRps = rps, Prestador = prestador }));
+            if (!emitida.Sucesso)
+                return;
+
+            var pedido = new tcInfPedidoCancelamento
+            {
+                IdentificacaoNfse = new tcIdentificacaoNfse { Numero = emitida.NotaUnica.NumeroNota.ToString(), CpfCnpj = prestador.CpfCnpj, InscricaoMunicipal = "12345", CodigoMunicipio = 3550308 },
+                CodigoCancelamento = 1,
+                CodigoCancelamentoSpecified = true,
+            };
+            var cancelada = (RetornoXmlClass)ws.CancelarNfse(new CancelarNfseEnvio { Pedido = new tcPedidoCancelamento { InfPedidoCancelamento = pedido } });
+            Console.WriteLine($"CancelarNfse: Sucesso={cancelada.Sucesso} MensagemRetorno={cancelada.MensagemRetorno}");
+        }
+
+        private static void Print(string operacao, RetornoComNotaXmlClass retorno)
+        {
             Console.WriteLine($"{operacao}: Sucesso={retorno.Sucesso} MensagemRetorno={retorno.MensagemRetorno}");
             foreach (var nota in retorno.NotasFiscais)
                 Console.WriteLine($"  nota {nota.NumeroNota} RPS {nota.NumeroRPS} código {nota.CodigoVerificacao} chave {nota.ChaveNFSe}");
