@@ -11,4 +11,12 @@ namespace WebServices.Interfaces
         string InutilizarNumeracao(string inutNFe);
         string StatusServico(string consStatServ);
     }
+
+    public interface IWebServiceNFe_Producao : IWebServiceNFe
+    {
+    }
+
+    public interface IWebServiceNFe_Homologacao : IWebServiceNFe
+    {
+    }
 }
