@@ -74,7 +74,7 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
                     DataEmissao = CompNfse.Nfse.InfNfse.DataEmissao.Date,
                     ValorNota = CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                     NotaEstaCancelada = CompNfse.NfseCancelamento != null,
-                    MotivoCancelamento = CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21),
+                    MotivoCancelamento = CompNfse.Nfse.InfNfse.OutrasInformacoes?.IndexOf("Motivo Cancelamento:") >= 0 ? CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21) : null,
                     Xml = CompNfse.Xml,
                     NumeroNota = int.Parse(CompNfse.Nfse.InfNfse.Numero),
                     NumeroRPS = int.Parse(CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero),

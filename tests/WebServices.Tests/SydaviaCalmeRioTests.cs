@@ -164,20 +164,28 @@ namespace WebServices.Tests
             Assert.Null(semServidor.CodigoErro);
         }
 
-        [Fact]
-        public void EarlierLayout_ReadFromTheAnswerXml_GivesTheSameResults()
+        private static T Ler<T>(string xml)
         {
-            var atual = Emitir("107");
+            using (var leitor = new StringReader(xml))
+                return (T)new XmlSerializer(typeof(T)).Deserialize(leitor);
+        }
 
-            Anterior.GerarNfseResposta anterior;
-            using (var leitor = new StringReader(atual.Xml))
-                anterior = (Anterior.GerarNfseResposta)new XmlSerializer(typeof(Anterior.GerarNfseResposta)).Deserialize(leitor);
+        [Fact]
+        public void EarlierLayout_ReadFromTheAnswersXml_GivesTheSameResults()
+        {
+            var emitida = Emitir("107");
+            var consultada = (RetornoComNotaXmlClass)Cliente().ConsultarNfsePorRps(Consultar("107"), Usuario, Senha);
 
-            Assert.True(anterior.Sucesso);
-            Assert.Equal(atual.ChaveNFSe, anterior.ChaveNFSe);
-            AssertNota(anterior.NotasFiscais.Single(), 107);
-            Assert.Equal(atual.NotaUnica.NumeroNota, anterior.NotaUnica.NumeroNota);
-            Assert.Equal(atual.NotaUnica.CodigoVerificacao, anterior.NotaUnica.CodigoVerificacao);
+            foreach (var (atual, anterior) in new (RetornoComNotaXmlClass, RetornoComNotaXmlClass)[] {
+                (emitida, Ler<Anterior.GerarNfseResposta>(emitida.Xml)),
+                (consultada, Ler<Anterior.ConsultarNfseRpsResposta>(consultada.Xml)) })
+            {
+                Assert.True(anterior.Sucesso);
+                Assert.Equal(atual.ChaveNFSe, anterior.ChaveNFSe);
+                AssertNota(anterior.NotasFiscais.Single(), 107);
+                Assert.Equal(atual.NotaUnica.NumeroNota, anterior.NotaUnica.NumeroNota);
+                Assert.Equal(atual.NotaUnica.CodigoVerificacao, anterior.NotaUnica.CodigoVerificacao);
+            }
         }
     }
 }
