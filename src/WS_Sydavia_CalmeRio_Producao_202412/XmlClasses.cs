@@ -474,9 +474,6 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412 {
     public class tcDeclaracaoPrestacaoServico : GenericXmlClass, WebServices.Xml_Sources.ItcDeclaracaoPrestacaoServico {
         public tcInfDeclaracaoPrestacaoServico InfDeclaracaoPrestacaoServico { get; set; }
 
-        [XmlElement(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
-        public SignatureType Signature { get; set; }
-
         protected override XmlSources.Classes.Bases.Interfaces.IXmlClass[] ChainClassCollection => new GenericXmlClass[] { this.InfDeclaracaoPrestacaoServico };
 
         WebServices.Xml_Sources.ItcInfDeclaracaoPrestacaoServico WebServices.Xml_Sources.ItcDeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico {
@@ -611,9 +608,6 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412 {
     public class tcPedidoCancelamento : GenericXmlClass, WebServices.Xml_Sources.ItcPedidoCancelamento {
         public tcInfPedidoCancelamento InfPedidoCancelamento { get; set; }
 
-        [XmlElement(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
-        public SignatureType Signature { get; set; }
-
         protected override XmlSources.Classes.Bases.Interfaces.IXmlClass[] ChainClassCollection => new GenericXmlClass[] { this.InfPedidoCancelamento };
 
         WebServices.Xml_Sources.ItcInfPedidoCancelamento WebServices.Xml_Sources.ItcPedidoCancelamento.InfPedidoCancelamento {
@@ -650,9 +644,6 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412 {
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcCancelamentoNfse : GenericXmlClass, WebServices.Xml_Sources.ItcCancelamentoNfse {
         public tcConfirmacaoCancelamento Confirmacao { get; set; }
-
-        [XmlElement(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
-        public SignatureType Signature { get; set; }
 
         [XmlAttribute]
         public string versao { get; set; }
@@ -701,9 +692,6 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412 {
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcSubstituicaoNfse : GenericXmlClass, WebServices.Xml_Sources.ItcSubstituicaoNfse {
         public tcInfSubstituicaoNfse SubstituicaoNfse { get; set; }
-
-        [XmlElement("Signature", Namespace = "http://www.w3.org/2000/09/xmldsig#")]
-        public SignatureType[] Signature { get; set; }
 
         [XmlAttribute]
         public string versao { get; set; }
