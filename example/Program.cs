@@ -12,11 +12,30 @@ namespace Example
     internal static class Program
     {
         /// <summary>
-        /// The argument is the Sydavia IssWebWS address (the stand-in's, e.g. http://127.0.0.1:8080/nfse/IssWebWS).
+        /// The first argument is the Sydavia IssWebWS address (the stand-in's, e.g. http://127.0.0.1:8080/nfse/IssWebWS).
         /// </summary>
         private static void Main(string[] args)
         {
             Nfse(args.Length > 0 ? args[0] : "http://127.0.0.1:8080/nfse/IssWebWS");
+
+            if (args.Length >= 3)
+                StatusServicoNFe(args[1], args[2], args.Length > 3 ? args[3] : "http://127.0.0.1:8080/");
+        }
+
+        /// <summary>
+        /// Asks São Paulo's NF-e production status service, its table entry pointed at the stand-in, with the
+        /// certificate from the .pfx file given.
+        /// </summary>
+        private static void StatusServicoNFe(string pfx, string senha, string standIn)
+        {
+            var servico = WebServices.Infraestructure.Enums.TipoWebService.Srvc_nfeStatusServico4 | WebServices.Infraestructure.Enums.TipoWebService.UF_SP
+                | WebServices.Infraestructure.Enums.TipoWebService.Ambiente_Producao | WebServices.Infraestructure.Enums.TipoWebService.Modelo_NFe;
+            WebServices.Infraestructure.Enums.DicUrlWebService[servico] = standIn + "sefaz";
+
+            IWebServiceNFe nfe = new WebServices.WebServiceNFe_Producao(WebServices.Infraestructure.Enums.TipoWebService.UF_SP)
+                .SetCertificado(new System.Security.Cryptography.X509Certificates.X509Certificate2(pfx, senha));
+            Console.WriteLine("StatusServico SP: " + nfe.StatusServico(
+                "<consStatServ versao=\"4.00\" xmlns=\"http://www.portalfiscal.inf.br/nfe\"><tpAmb>1</tpAmb><cUF>35</cUF><xServ>STATUS</xServ></consStatServ>"));
         }
 
         private static void Nfse(string url)
