@@ -1,6 +1,5 @@
 using System.Linq;
 using WebServices.WS_Sydavia_Weldevel_Producao;
-using WebServices.Xml_Sources.XmlSources;
 
 namespace WebServices.Xml_Sources.GetLayout_Weldevel
 {
