@@ -400,7 +400,7 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
                             DataEmissao = ListaNfse.CompNfse.Nfse.InfNfse.DataEmissao.Date,
                             ValorNota = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                             NotaEstaCancelada = ListaNfse.CompNfse.NfseCancelamento is not null,
-                            MotivoCancelamento =  ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:")+21),
+                            MotivoCancelamento =  ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes?.Substring(ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:")+21),
                             Xml = ListaNfse.CompNfse.Xml,
                             NumeroNota = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.Numero),
                             NumeroRPS = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero),

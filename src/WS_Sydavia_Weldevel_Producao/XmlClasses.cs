@@ -562,7 +562,7 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
                         DataEmissao = CompNfse.Nfse.InfNfse.DataEmissao.Date,
                         ValorNota = CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                         NotaEstaCancelada = CompNfse.NfseCancelamento is not null,
-                        MotivoCancelamento = CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21),
+                        MotivoCancelamento = CompNfse.Nfse.InfNfse.OutrasInformacoes?.Substring(CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21),
                         Xml = CompNfse.Xml,
                         NumeroNota = int.Parse(CompNfse.Nfse.InfNfse.Numero),
                         NumeroRPS = int.Parse(CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero),
