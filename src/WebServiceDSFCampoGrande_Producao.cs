@@ -1,10 +1,8 @@
-using WebServices.Base;
 using WebServices.Infraestructure;
 using static WebServices.Infraestructure.Enums;
 using WebServices.Interfaces.DSF;
 using WebServices.WS_DSF_CampoGrande_Producao;
 using XmlSources.Classes.Bases;
-using XmlSources.Exceptions;
 
 namespace WebServices
 {

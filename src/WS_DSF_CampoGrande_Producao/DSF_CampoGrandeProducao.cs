@@ -21,7 +21,291 @@ namespace WebServices.WS_DSF_CampoGrande_Producao {
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="LoteRpsSoapBinding", Namespace="http://proces.wsnfe2.dsfnet.com.br")]
+    public partial class LoteRpsService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback cancelarOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback consultarLoteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback consultarNFSeRpsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback consultarNotaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback consultarSequencialRpsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enviarOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enviarSincronoOperationCompleted;
+        
+        /// <remarks/>
+        public LoteRpsService() {
+        }
+        
+        /// <remarks/>
+        public event cancelarCompletedEventHandler cancelarCompleted;
+        
+        /// <remarks/>
+        public event consultarLoteCompletedEventHandler consultarLoteCompleted;
+        
+        /// <remarks/>
+        public event consultarNFSeRpsCompletedEventHandler consultarNFSeRpsCompleted;
+        
+        /// <remarks/>
+        public event consultarNotaCompletedEventHandler consultarNotaCompleted;
+        
+        /// <remarks/>
+        public event consultarSequencialRpsCompletedEventHandler consultarSequencialRpsCompleted;
+        
+        /// <remarks/>
+        public event enviarCompletedEventHandler enviarCompleted;
+        
+        /// <remarks/>
+        public event enviarSincronoCompletedEventHandler enviarSincronoCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://proces.wsnfe2.dsfnet.com.br", ResponseNamespace="http://proces.wsnfe2.dsfnet.com.br")]
+        [return: System.Xml.Serialization.SoapElementAttribute("cancelarReturn")]
+        public string cancelar(string mensagemXml) {
+            object[] results = this.Invoke("cancelar", new object[] {
+                        mensagemXml});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void cancelarAsync(string mensagemXml) {
+            this.cancelarAsync(mensagemXml, null);
+        }
+        
+        /// <remarks/>
+        public void cancelarAsync(string mensagemXml, object userState) {
+            if ((this.cancelarOperationCompleted == null)) {
+                this.cancelarOperationCompleted = new System.Threading.SendOrPostCallback(this.OncancelarOperationCompleted);
+            }
+            this.InvokeAsync("cancelar", new object[] {
+                        mensagemXml}, this.cancelarOperationCompleted, userState);
+        }
+        
+        private void OncancelarOperationCompleted(object arg) {
+            if ((this.cancelarCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cancelarCompleted(this, new cancelarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://proces.wsnfe2.dsfnet.com.br", ResponseNamespace="http://proces.wsnfe2.dsfnet.com.br")]
+        [return: System.Xml.Serialization.SoapElementAttribute("consultarLoteReturn")]
+        public string consultarLote(string mensagemXml) {
+            object[] results = this.Invoke("consultarLote", new object[] {
+                        mensagemXml});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void consultarLoteAsync(string mensagemXml) {
+            this.consultarLoteAsync(mensagemXml, null);
+        }
+        
+        /// <remarks/>
+        public void consultarLoteAsync(string mensagemXml, object userState) {
+            if ((this.consultarLoteOperationCompleted == null)) {
+                this.consultarLoteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnconsultarLoteOperationCompleted);
+            }
+            this.InvokeAsync("consultarLote", new object[] {
+                        mensagemXml}, this.consultarLoteOperationCompleted, userState);
+        }
+        
+        private void OnconsultarLoteOperationCompleted(object arg) {
+            if ((this.consultarLoteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.consultarLoteCompleted(this, new consultarLoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://proces.wsnfe2.dsfnet.com.br", ResponseNamespace="http://proces.wsnfe2.dsfnet.com.br")]
+        [return: System.Xml.Serialization.SoapElementAttribute("consultarNFSeRpsReturn")]
+        public string consultarNFSeRps(string mensagemXml) {
+            object[] results = this.Invoke("consultarNFSeRps", new object[] {
+                        mensagemXml});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void consultarNFSeRpsAsync(string mensagemXml) {
+            this.consultarNFSeRpsAsync(mensagemXml, null);
+        }
+        
+        /// <remarks/>
+        public void consultarNFSeRpsAsync(string mensagemXml, object userState) {
+            if ((this.consultarNFSeRpsOperationCompleted == null)) {
+                this.consultarNFSeRpsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnconsultarNFSeRpsOperationCompleted);
+            }
+            this.InvokeAsync("consultarNFSeRps", new object[] {
+                        mensagemXml}, this.consultarNFSeRpsOperationCompleted, userState);
+        }
+        
+        private void OnconsultarNFSeRpsOperationCompleted(object arg) {
+            if ((this.consultarNFSeRpsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.consultarNFSeRpsCompleted(this, new consultarNFSeRpsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://proces.wsnfe2.dsfnet.com.br", ResponseNamespace="http://proces.wsnfe2.dsfnet.com.br")]
+        [return: System.Xml.Serialization.SoapElementAttribute("consultarNotaReturn")]
+        public string consultarNota(string mensagemXml) {
+            object[] results = this.Invoke("consultarNota", new object[] {
+                        mensagemXml});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void consultarNotaAsync(string mensagemXml) {
+            this.consultarNotaAsync(mensagemXml, null);
+        }
+        
+        /// <remarks/>
+        public void consultarNotaAsync(string mensagemXml, object userState) {
+            if ((this.consultarNotaOperationCompleted == null)) {
+                this.consultarNotaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnconsultarNotaOperationCompleted);
+            }
+            this.InvokeAsync("consultarNota", new object[] {
+                        mensagemXml}, this.consultarNotaOperationCompleted, userState);
+        }
+        
+        private void OnconsultarNotaOperationCompleted(object arg) {
+            if ((this.consultarNotaCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.consultarNotaCompleted(this, new consultarNotaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://proces.wsnfe2.dsfnet.com.br", ResponseNamespace="http://proces.wsnfe2.dsfnet.com.br")]
+        [return: System.Xml.Serialization.SoapElementAttribute("consultarSequencialRpsReturn")]
+        public string consultarSequencialRps(string mensagemXml) {
+            object[] results = this.Invoke("consultarSequencialRps", new object[] {
+                        mensagemXml});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void consultarSequencialRpsAsync(string mensagemXml) {
+            this.consultarSequencialRpsAsync(mensagemXml, null);
+        }
+        
+        /// <remarks/>
+        public void consultarSequencialRpsAsync(string mensagemXml, object userState) {
+            if ((this.consultarSequencialRpsOperationCompleted == null)) {
+                this.consultarSequencialRpsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnconsultarSequencialRpsOperationCompleted);
+            }
+            this.InvokeAsync("consultarSequencialRps", new object[] {
+                        mensagemXml}, this.consultarSequencialRpsOperationCompleted, userState);
+        }
+        
+        private void OnconsultarSequencialRpsOperationCompleted(object arg) {
+            if ((this.consultarSequencialRpsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.consultarSequencialRpsCompleted(this, new consultarSequencialRpsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://proces.wsnfe2.dsfnet.com.br", ResponseNamespace="http://proces.wsnfe2.dsfnet.com.br")]
+        [return: System.Xml.Serialization.SoapElementAttribute("enviarReturn")]
+        public string enviar(string mensagemXml) {
+            object[] results = this.Invoke("enviar", new object[] {
+                        mensagemXml});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void enviarAsync(string mensagemXml) {
+            this.enviarAsync(mensagemXml, null);
+        }
+        
+        /// <remarks/>
+        public void enviarAsync(string mensagemXml, object userState) {
+            if ((this.enviarOperationCompleted == null)) {
+                this.enviarOperationCompleted = new System.Threading.SendOrPostCallback(this.OnenviarOperationCompleted);
+            }
+            this.InvokeAsync("enviar", new object[] {
+                        mensagemXml}, this.enviarOperationCompleted, userState);
+        }
+        
+        private void OnenviarOperationCompleted(object arg) {
+            if ((this.enviarCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.enviarCompleted(this, new enviarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://proces.wsnfe2.dsfnet.com.br", ResponseNamespace="http://proces.wsnfe2.dsfnet.com.br")]
+        [return: System.Xml.Serialization.SoapElementAttribute("enviarSincronoReturn")]
+        public string enviarSincrono(string mensagemXml) {
+            object[] results = this.Invoke("enviarSincrono", new object[] {
+                        mensagemXml});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void enviarSincronoAsync(string mensagemXml) {
+            this.enviarSincronoAsync(mensagemXml, null);
+        }
+        
+        /// <remarks/>
+        public void enviarSincronoAsync(string mensagemXml, object userState) {
+            if ((this.enviarSincronoOperationCompleted == null)) {
+                this.enviarSincronoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnenviarSincronoOperationCompleted);
+            }
+            this.InvokeAsync("enviarSincrono", new object[] {
+                        mensagemXml}, this.enviarSincronoOperationCompleted, userState);
+        }
+        
+        private void OnenviarSincronoOperationCompleted(object arg) {
+            if ((this.enviarSincronoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.enviarSincronoCompleted(this, new enviarSincronoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
     public delegate void cancelarCompletedEventHandler(object sender, cancelarCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class cancelarCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal cancelarCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
@@ -29,11 +313,155 @@ namespace WebServices.WS_DSF_CampoGrande_Producao {
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class consultarLoteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal consultarLoteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
     public delegate void consultarNFSeRpsCompletedEventHandler(object sender, consultarNFSeRpsCompletedEventArgs e);
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class consultarNFSeRpsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal consultarNFSeRpsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
     public delegate void consultarNotaCompletedEventHandler(object sender, consultarNotaCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class consultarNotaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal consultarNotaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void consultarSequencialRpsCompletedEventHandler(object sender, consultarSequencialRpsCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class consultarSequencialRpsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal consultarSequencialRpsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void enviarCompletedEventHandler(object sender, enviarCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class enviarCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal enviarCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void enviarSincronoCompletedEventHandler(object sender, enviarSincronoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class enviarSincronoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal enviarSincronoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
 }
 
 #pragma warning restore 1591
