@@ -40,14 +40,14 @@ namespace SoapStandIn
             return resposta;
         }
 
-        private XElement ConsultarPorRps(XElement identificacaoRps)
+        internal XElement ConsultarPorRps(XElement identificacaoRps)
         {
             var nota = notas.PorRps(identificacaoRps);
             return new XElement(Ns + "ConsultarNfseRpsResposta",
                 nota != null ? CompNfse(nota) : Mensagem("E78", "RPS não encontrado."));
         }
 
-        private XElement Cancelar(XElement pedido)
+        internal XElement Cancelar(XElement pedido)
         {
             var nota = notas.PorNumero(Find(pedido, "InfPedidoCancelamento", "IdentificacaoNfse", "Numero")?.Value);
             var resposta = new XElement(Ns + "CancelarNfseResposta");

@@ -29,11 +29,23 @@ namespace SoapStandIn
         public string Id => "NFSe" + Numero;
     }
 
+    /// <summary>
+    /// A lote of RPS received, with the protocol handed out for it and the notes issued from it.
+    /// </summary>
+    public class Lote
+    {
+        public string Numero { get; set; }
+        public string Protocolo { get; set; }
+        public DateTime DataRecebimento { get; set; }
+        public List<Nota> Notas { get; set; }
+    }
+
     public class NfseStore
     {
         public static readonly XNamespace Ns = "http://www.abrasf.org.br/nfse.xsd";
 
         private readonly List<Nota> notas = new List<Nota>();
+        private readonly List<Lote> lotes = new List<Lote>();
 
         /// <summary>
         /// First child element of the given local names, in any namespace, or null.
@@ -85,6 +97,30 @@ namespace SoapStandIn
             string numero = Find(identificacaoRps, "Numero")?.Value, serie = Find(identificacaoRps, "Serie")?.Value;
             lock (notas)
                 return notas.FirstOrDefault(n => n.RpsNumero == numero && (serie == null || n.RpsSerie == serie));
+        }
+
+        /// <summary>
+        /// Receives a lote: issues a note for each declaration and hands out a protocol, or gives null,
+        /// issuing none, when one of its RPS was issued before or stands twice in it.
+        /// </summary>
+        public Lote ReceberLote(string numeroLote, List<XElement> declaracoes)
+        {
+            var rps = declaracoes.Select(d => Find(d, "InfDeclaracaoPrestacaoServico", "Rps", "IdentificacaoRps")).ToList();
+            lock (notas)
+            {
+                if (rps.Any(r => PorRps(r) != null) || rps.Select(r => Find(r, "Numero")?.Value + "/" + Find(r, "Serie")?.Value).Distinct().Count() < rps.Count)
+                    return null;
+                var lote = new Lote { Numero = numeroLote, Protocolo = (lotes.Count + 1).ToString("D10"), DataRecebimento = DateTime.Now };
+                lote.Notas = declaracoes.Select(Emitir).ToList();
+                lotes.Add(lote);
+                return lote;
+            }
+        }
+
+        public Lote PorProtocolo(string protocolo)
+        {
+            lock (notas)
+                return lotes.FirstOrDefault(l => l.Protocolo == protocolo?.Trim());
         }
 
         public Nota PorNumero(string numero)

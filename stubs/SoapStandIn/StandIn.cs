@@ -34,6 +34,7 @@ namespace SoapStandIn
             routes = new Dictionary<string, Func<XElement, XElement>>(StringComparer.OrdinalIgnoreCase)
             {
                 ["nfse/IssWebWS"] = new IssWebWsService(notas).Handle,
+                ["dsf/LoteRps"] = new DsfLoteRpsService(notas).Handle,
             };
             BaseUrl = $"http://127.0.0.1:{port}/";
             listener.Prefixes.Add(BaseUrl);
