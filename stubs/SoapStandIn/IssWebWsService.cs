@@ -28,7 +28,7 @@ namespace SoapStandIn
             return new XElement(operacao.Name.Namespace + (nome + "Response"), resposta);
         }
 
-        private XElement Gerar(XElement declaracao)
+        internal XElement Gerar(XElement declaracao)
         {
             var resposta = new XElement(Ns + "GerarNfseResposta");
             if (Find(declaracao, "InfDeclaracaoPrestacaoServico", "Rps", "IdentificacaoRps", "Numero") == null)

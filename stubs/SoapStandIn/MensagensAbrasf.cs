@@ -28,6 +28,11 @@ namespace SoapStandIn
                 ["ConsultarNfseEnvio"] = ("ConsultarNfseResposta", ConsultarNota),
                 ["ConsultarSequencialRpsEnvio"] = ("ConsultarSequencialRpsResposta", ConsultarSequencialRps),
                 ["CancelarNfseEnvio"] = ("CancelarNfseResposta", m => issWebWs.Cancelar(Find(m, "Pedido"))),
+                ["GerarNfseEnvio"] = ("GerarNfseResposta", m => issWebWs.Gerar(Find(m, "Rps"))),
+                ["ConsultarNfseFaixaEnvio"] = ("ConsultarNfseFaixaResposta", ConsultarFaixa),
+                ["ConsultarNfseServicoPrestadoEnvio"] = ("ConsultarNfseServicoPrestadoResposta", m => ConsultarPorParte(m, "ConsultarNfseServicoPrestadoResposta", "Prestador")),
+                ["ConsultarNfseServicoTomadoEnvio"] = ("ConsultarNfseServicoTomadoResposta", m => ConsultarPorParte(m, "ConsultarNfseServicoTomadoResposta", "Tomador")),
+                ["SubstituirNfseEnvio"] = ("SubstituirNfseResposta", Substituir),
             };
         }
 
@@ -85,6 +90,55 @@ namespace SoapStandIn
             var nota = notas.PorNumero(Find(envio, "NumeroNfse")?.Value);
             return new XElement(Ns + "ConsultarNfseResposta",
                 nota != null ? ListaNfse(new[] { nota }) : Mensagem("E76", "NFS-e não encontrada."));
+        }
+
+        private static XElement Encontradas(string nome, List<Nota> lista) =>
+            new XElement(Ns + nome, lista.Count > 0 ? ListaNfse(lista) : Mensagem("E76", "Nenhuma NFS-e encontrada."));
+
+        private XElement ConsultarFaixa(XElement envio)
+        {
+            var faixa = Find(envio, "Faixa");
+            if (!int.TryParse(Find(faixa, "NumeroNfseInicial")?.Value, out int inicial))
+                return new XElement(Ns + "ConsultarNfseFaixaResposta", Mensagem("E14", "Faixa sem número inicial de NFS-e."));
+            int final = int.TryParse(Find(faixa, "NumeroNfseFinal")?.Value, out int numero) ? numero : inicial;
+            return Encontradas("ConsultarNfseFaixaResposta", notas.Todas().Where(n => n.Numero >= inicial && n.Numero <= final).ToList());
+        }
+
+        /// <summary>
+        /// The notes whose declaration names, as its Prestador or Tomador, the one the message names.
+        /// </summary>
+        private XElement ConsultarPorParte(XElement envio, string nome, string parte)
+        {
+            string documento = Documento(Find(envio, parte));
+            return Encontradas(nome, notas.Todas()
+                .Where(n => documento != null && Documento(Find(n.Declaracao, "InfDeclaracaoPrestacaoServico", parte)) == documento).ToList());
+        }
+
+        /// <summary>
+        /// Issues a note for the new declaration and cancels the one it replaces.
+        /// </summary>
+        private XElement Substituir(XElement envio)
+        {
+            var substituicao = Find(envio, "SubstituicaoNfse");
+            XElement pedido = Find(substituicao, "Pedido"), declaracao = Find(substituicao, "Rps");
+            var antiga = notas.PorNumero(Find(pedido, "InfPedidoCancelamento", "IdentificacaoNfse", "Numero")?.Value);
+            var resposta = new XElement(Ns + "SubstituirNfseResposta");
+            if (antiga == null)
+                resposta.Add(Mensagem("E76", "NFS-e a substituir não encontrada."));
+            else if (antiga.PedidoCancelamento != null)
+                resposta.Add(Mensagem("E79", "NFS-e já cancelada."));
+            else if (Find(declaracao, "InfDeclaracaoPrestacaoServico", "Rps", "IdentificacaoRps", "Numero") == null)
+                resposta.Add(Mensagem("E01", "Declaração de prestação de serviço não informada.", "Informe o RPS com sua identificação."));
+            else if (!(notas.Emitir(declaracao) is Nota nova))
+                resposta.Add(Mensagem("E10", "RPS já informado.", "Envie um RPS com outro número."));
+            else
+            {
+                notas.Cancelar(antiga, pedido);
+                resposta.Add(new XElement(Ns + "RetSubstituicao",
+                    new XElement(Ns + "NfseSubstituida", CompNfse(antiga)),
+                    new XElement(Ns + "NfseSubstituidora", CompNfse(nova))));
+            }
+            return resposta;
         }
 
         private XElement ConsultarSequencialRps(XElement envio)

@@ -35,6 +35,7 @@ namespace SoapStandIn
             {
                 ["nfse/IssWebWS"] = new IssWebWsService(notas).Handle,
                 ["dsf/LoteRps"] = new DsfLoteRpsService(notas).Handle,
+                ["norsavik/NfseWS"] = new NorsavikNfseWsService(notas).Handle,
             };
             BaseUrl = $"http://127.0.0.1:{port}/";
             listener.Prefixes.Add(BaseUrl);
