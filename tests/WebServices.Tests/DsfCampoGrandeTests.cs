@@ -2,49 +2,51 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Xml.Linq;
-using SoapStandIn;
 using Xunit;
 using Syvatra = WebServices.WS_Sydavia_Syvatra_Producao;
 
 namespace WebServices.Tests
 {
-    public sealed class DsfStandIn : IDisposable
+    public class DsfCampoGrandeTests : IClassFixture<SydaviaSyvatraTests.Servidor>
     {
-        public StandIn StandIn { get; } = StandIn.Start();
-        public void Dispose() => StandIn.Dispose();
-    }
-
-    public class DsfCampoGrandeTests : IClassFixture<DsfStandIn>
-    {
-        private static readonly XNamespace Ns = "http://www.abrasf.org.br/nfse.xsd";
+        internal static readonly XNamespace Ns = "http://www.abrasf.org.br/nfse.xsd";
         private readonly string url;
 
-        public DsfCampoGrandeTests(DsfStandIn fixture) => url = fixture.StandIn.BaseUrl + "dsf/LoteRps";
+        public DsfCampoGrandeTests(SydaviaSyvatraTests.Servidor servidor) => url = servidor.StandIn.BaseUrl + "dsf/LoteRps";
 
         private WebServiceDSFCampoGrande_Producao Cliente() => new WebServiceDSFCampoGrande_Producao { Url = url };
 
-        private static XElement Prestador(string cnpj) => new XElement(Ns + "Prestador", new XElement(Ns + "CpfCnpj", new XElement(Ns + "Cnpj", cnpj)));
+        internal static XElement Parte(string parte, string documento, string tipo = "Cnpj") =>
+            new XElement(Ns + parte, new XElement(Ns + "CpfCnpj", new XElement(Ns + tipo, documento)));
 
-        private static XElement Rps(int numero) =>
+        internal static XElement Rps(int numero) =>
             new XElement(Ns + "IdentificacaoRps", new XElement(Ns + "Numero", numero), new XElement(Ns + "Serie", "A"), new XElement(Ns + "Tipo", 1));
 
-        private static string Lote(string envio, string cnpj, params int[] rps) =>
+        internal static XElement Declaracao(int rps, string cnpj, string cpfTomador = null) =>
+            new XElement(Ns + "Rps", new XElement(Ns + "InfDeclaracaoPrestacaoServico", new XElement(Ns + "Rps", Rps(rps)),
+                Parte("Prestador", cnpj), cpfTomador == null ? null : new XElement(Ns + "Tomador", Parte("IdentificacaoTomador", cpfTomador, "Cpf"))));
+
+        internal static string Lote(string envio, string cnpj, params int[] rps) =>
             new XElement(Ns + envio, new XElement(Ns + "LoteRps",
                 new XElement(Ns + "NumeroLote", rps[0]), new XElement(Ns + "QuantidadeRps", rps.Length),
-                new XElement(Ns + "ListaRps", rps.Select(n => new XElement(Ns + "Rps",
-                    new XElement(Ns + "InfDeclaracaoPrestacaoServico", new XElement(Ns + "Rps", Rps(n)), Prestador(cnpj))))))).ToString();
+                new XElement(Ns + "ListaRps", rps.Select(n => Declaracao(n, cnpj))))).ToString();
 
-        private static string Cancelamento(string numeroNfse) =>
-            new XElement(Ns + "CancelarNfseEnvio", new XElement(Ns + "Pedido", new XElement(Ns + "InfPedidoCancelamento",
-                new XElement(Ns + "IdentificacaoNfse", new XElement(Ns + "Numero", numeroNfse)), new XElement(Ns + "CodigoCancelamento", 2)))).ToString();
+        internal static XElement Pedido(string numeroNfse) =>
+            new XElement(Ns + "Pedido", new XElement(Ns + "InfPedidoCancelamento",
+                new XElement(Ns + "IdentificacaoNfse", new XElement(Ns + "Numero", numeroNfse)), new XElement(Ns + "CodigoCancelamento", 2)));
 
-        private static string[] Valores(string xml, string nome) =>
+        internal static string Cancelamento(string numeroNfse) => new XElement(Ns + "CancelarNfseEnvio", Pedido(numeroNfse)).ToString();
+
+        internal static string[] Valores(string xml, string nome) =>
             XDocument.Parse(xml).Descendants().Where(e => e.Name.LocalName == nome).Select(e => e.Value).ToArray();
 
-        private static string[] Filhos(string xml, string pai) =>
+        /// <summary>
+        /// The Numero of each element of the name given: InfNfse for the notes, IdentificacaoRps for their RPS.
+        /// </summary>
+        internal static string[] Filhos(string xml, string pai) =>
             XDocument.Parse(xml).Descendants().Where(e => e.Name.LocalName == pai).Select(e => e.Element(Ns + "Numero").Value).ToArray();
 
-        private static string[] RpsDasNotas(string xml) => Filhos(xml, "IdentificacaoRps");
+        internal static string[] RpsDasNotas(string xml) => Filhos(xml, "IdentificacaoRps");
 
         [Fact]
         public void IWebService_SendsTheXmlAssinadoOfTheCallersEnvelope()
@@ -77,16 +79,16 @@ namespace WebServices.Tests
             var ws = Cliente();
             const string cnpj = "22222222000122";
             string protocolo = Valores(ws.enviar(Lote("EnviarLoteRpsEnvio", cnpj, 201)), "Protocolo").Single();
-            Assert.Equal(new[] { "201" }, RpsDasNotas(ws.consultarLote(new XElement(Ns + "ConsultarLoteRpsEnvio", Prestador(cnpj), new XElement(Ns + "Protocolo", protocolo)).ToString())));
+            Assert.Equal(new[] { "201" }, RpsDasNotas(ws.consultarLote(new XElement(Ns + "ConsultarLoteRpsEnvio", Parte("Prestador", cnpj), new XElement(Ns + "Protocolo", protocolo)).ToString())));
             Assert.Equal(new[] { "E86" }, Valores(ws.consultarLote(new XElement(Ns + "ConsultarLoteRpsEnvio", new XElement(Ns + "Protocolo", "X" + protocolo)).ToString()), "Codigo"));
 
             string sincrono = ws.enviarSincrono(Lote("EnviarLoteRpsSincronoEnvio", cnpj, 202, 203));
             Assert.Equal(new[] { "202", "203" }, RpsDasNotas(sincrono));
             string numero203 = Filhos(sincrono, "InfNfse").Last();
 
-            Assert.Equal(new[] { "203" }, RpsDasNotas(ws.consultarNFSeRps(new XElement(Ns + "ConsultarNfseRpsEnvio", Rps(203), Prestador(cnpj)).ToString())));
-            Assert.Equal(new[] { "203" }, RpsDasNotas(ws.consultarNota(new XElement(Ns + "ConsultarNfseEnvio", Prestador(cnpj), new XElement(Ns + "NumeroNfse", numero203)).ToString())));
-            Assert.Equal(new[] { "203" }, Valores(ws.consultarSequencialRps(new XElement(Ns + "ConsultarSequencialRpsEnvio", Prestador(cnpj)).ToString()), "UltimoRps"));
+            Assert.Equal(new[] { "203" }, RpsDasNotas(ws.consultarNFSeRps(new XElement(Ns + "ConsultarNfseRpsEnvio", Rps(203), Parte("Prestador", cnpj)).ToString())));
+            Assert.Equal(new[] { "203" }, RpsDasNotas(ws.consultarNota(new XElement(Ns + "ConsultarNfseEnvio", Parte("Prestador", cnpj), new XElement(Ns + "NumeroNfse", numero203)).ToString())));
+            Assert.Equal(new[] { "203" }, Valores(ws.consultarSequencialRps(new XElement(Ns + "ConsultarSequencialRpsEnvio", Parte("Prestador", cnpj)).ToString()), "UltimoRps"));
             Assert.Equal(new[] { numero203 }, Filhos(ws.cancelar(Cancelamento(numero203)), "IdentificacaoNfse"));
             Assert.Equal(new[] { "E160" }, Valores(ws.cancelar("<CancelarNfseEnvio"), "Codigo"));
         }
