@@ -1,3 +1,4 @@
+using WebServices.Base;
 using WebServices.Infraestructure;
 using static WebServices.Infraestructure.Enums;
 using WebServices.Interfaces.DSF;
