@@ -4,7 +4,6 @@ using static WebServices.Infraestructure.Enums;
 using WebServices.Interfaces.DSF;
 using WebServices.WS_DSF_CampoGrande_Producao;
 using XmlSources.Classes.Bases;
-using XmlSources.Exceptions;
 
 namespace WebServices
 {
