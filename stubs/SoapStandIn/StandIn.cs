@@ -34,6 +34,8 @@ namespace SoapStandIn
             routes = new Dictionary<string, Func<XElement, XElement>>(StringComparer.OrdinalIgnoreCase)
             {
                 ["nfse/IssWebWS"] = new IssWebWsService(notas).Handle,
+                ["dsf/LoteRps"] = new DsfLoteRpsService(notas).Handle,
+                ["norsavik/NfseWS"] = new NorsavikNfseWsService(notas).Handle,
                 ["sefaz"] = new SefazService().Handle,
             };
             BaseUrl = $"http://127.0.0.1:{port}/";
