@@ -893,7 +893,6 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
 
         public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault().Codigo;
         public override bool NotaEmProcessamento => false;
-        public override long NumeroLote => 0;
 
         WebServices.Xml_Sources.IConsultarLoteRpsRespostaListaNfse WebServices.Xml_Sources.IConsultarLoteRpsResposta.ListaNfse { 
             get => ListaNfse;

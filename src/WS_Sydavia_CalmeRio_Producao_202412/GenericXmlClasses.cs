@@ -366,8 +366,6 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412
 
         public override bool NotaEmProcessamento => false;
 
-        public override long NumeroLote => 0;
-
         WebServices.Xml_Sources.IConsultarLoteRpsRespostaListaNfse WebServices.Xml_Sources.IConsultarLoteRpsResposta.ListaNfse
         {
             get => ListaNfse;

@@ -134,8 +134,6 @@ namespace WebServices.WS_Sydavia_Homologacao {
 
         public override bool NotaEmProcessamento => false;
 
-        public override long NumeroLote => 0;
-
         IConsultarLoteRpsRespostaListaNfse IConsultarLoteRpsResposta.ListaNfse { get => ListaNfse; set => ListaNfse = GetLayout_Homologacao.GetLayout_Homologacao.GetLayout(value); }
         ItcMensagemRetorno[] IConsultarLoteRpsResposta.ListaMensagemRetorno { get => ListaMensagemRetorno; set => ListaMensagemRetorno = GetLayout_Homologacao.GetLayout_Homologacao.GetLayout(value); }
         ItcMensagemRetornoLote[] IConsultarLoteRpsResposta.ListaMensagemRetornoLote { get => ListaMensagemRetornoLote; set => ListaMensagemRetornoLote = GetLayout_Homologacao.GetLayout_Homologacao.GetLayout(value); }

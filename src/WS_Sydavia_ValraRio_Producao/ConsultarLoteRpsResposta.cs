@@ -103,8 +103,6 @@ namespace WebServices.WS_Sydavia_ValraRio_Producao
 
         public override bool NotaEmProcessamento => false;
 
-        public override long NumeroLote => 0;
-
         Xml_Sources.IConsultarLoteRpsRespostaListaNfse Xml_Sources.IConsultarLoteRpsResposta.ListaNfse
         {
             get => ListaNfse;

@@ -88,7 +88,6 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
         public override bool NotaJaCancelada => this.CodigoErro == "E79";
         public override string CodigoErro => this.ListaMensagemRetorno?.FirstOrDefault().Codigo;
         public override bool NotaEmProcessamento => false;
-        public override long NumeroLote => 0;
         WebServices.Xml_Sources.IConsultarLoteRpsRespostaListaNfse WebServices.Xml_Sources.IConsultarLoteRpsResposta.ListaNfse { get => ListaNfse; set => ListaNfse = WebServices.Xml_Sources.GetLayout_Weldevel.GetLayout_Weldevel.GetLayout(value); }
         WebServices.Xml_Sources.ItcMensagemRetorno[] WebServices.Xml_Sources.IConsultarLoteRpsResposta.ListaMensagemRetorno { get => ListaMensagemRetorno; set => ListaMensagemRetorno = WebServices.Xml_Sources.GetLayout_Weldevel.GetLayout_Weldevel.GetLayout(value); }
         WebServices.Xml_Sources.ItcMensagemRetornoLote[] WebServices.Xml_Sources.IConsultarLoteRpsResposta.ListaMensagemRetornoLote { get => ListaMensagemRetornoLote; set => ListaMensagemRetornoLote = WebServices.Xml_Sources.GetLayout_Weldevel.GetLayout_Weldevel.GetLayout(value); }

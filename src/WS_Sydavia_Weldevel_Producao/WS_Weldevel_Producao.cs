@@ -376,8 +376,6 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
 
         public override bool NotaEmProcessamento => false;
 
-        public override long NumeroLote => 0;
-
         public override string MensagemRetorno => Sucesso ? "NFSe Gerada!" : string.Join(Environment.NewLine, ListaMensagemRetorno.Select(x => x.Mensagem + "\n\n" + x.Correcao));
 
         public override bool Sucesso => !(ListaMensagemRetorno?.Any() ?? false);
@@ -539,14 +537,6 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
 
         public override bool NotaJaCancelada => CodigoErro == "E79";
         public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
-
-        public override IEnumerable<XmlSources.Classes.Bases.RetornoNotaFiscal> NotasFiscais => Enumerable.Empty<XmlSources.Classes.Bases.RetornoNotaFiscal>();
-
-        public override long NumeroLote => 0;
-
-        public override bool NotaEmProcessamento => false;
-
-        public override string ChaveNFSe => null;
 
         WebServices.Xml_Sources.ItcRetCancelamento WebServices.Xml_Sources.ICancelarNfseResposta.RetCancelamento { get=>RetCancelamento; set=> RetCancelamento=WebServices.Xml_Sources.GetLayout_Weldevel.GetLayout_Weldevel.GetLayout(value); }
 

@@ -583,8 +583,6 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
 
         public override bool NotaEmProcessamento => false;
 
-        public override long NumeroLote => 0;
-        
         public override string ChaveNFSe => base.NotaUnica.ChaveNFSe;
 
         protected override XmlSources.Classes.Bases.Interfaces.IXmlClass[] ChainClassCollection => 

@@ -21,8 +21,11 @@ namespace XmlSources.Classes.Bases
         [XmlIgnore]
         public abstract bool NotaJaCancelada { get; }
 
+        /// <summary>
+        /// False unless the answer says the service is still processing the note.
+        /// </summary>
         [XmlIgnore]
-        public abstract bool NotaEmProcessamento { get; }
+        public virtual bool NotaEmProcessamento => false;
     }
 
     /// <summary>
@@ -30,14 +33,20 @@ namespace XmlSources.Classes.Bases
     /// </summary>
     public abstract class RetornoComNotaXmlClass : RetornoXmlClass
     {
+        /// <summary>
+        /// None unless the answer carries notes.
+        /// </summary>
         [XmlIgnore]
-        public abstract IEnumerable<RetornoNotaFiscal> NotasFiscais { get; }
+        public virtual IEnumerable<RetornoNotaFiscal> NotasFiscais => Enumerable.Empty<RetornoNotaFiscal>();
+
+        /// <summary>
+        /// 0 unless the answer carries a lot number.
+        /// </summary>
+        [XmlIgnore]
+        public virtual long NumeroLote => 0;
 
         [XmlIgnore]
-        public abstract long NumeroLote { get; }
-
-        [XmlIgnore]
-        public abstract string ChaveNFSe { get; }
+        public virtual string ChaveNFSe => NotaUnica?.ChaveNFSe;
 
         /// <summary>
         /// The single note of NotasFiscais; null when there is none.
