@@ -7,12 +7,12 @@ using Syvatra = WebServices.WS_Sydavia_Syvatra_Producao;
 
 namespace WebServices.Tests
 {
-    public class DsfCampoGrandeTests : IClassFixture<SydaviaSyvatraTests.Servidor>
+    public class DsfCampoGrandeTests : IClassFixture<StandInFixture>
     {
         internal static readonly XNamespace Ns = "http://www.abrasf.org.br/nfse.xsd";
         private readonly string url;
 
-        public DsfCampoGrandeTests(SydaviaSyvatraTests.Servidor servidor) => url = servidor.StandIn.BaseUrl + "dsf/LoteRps";
+        public DsfCampoGrandeTests(StandInFixture servidor) => url = servidor.StandIn.BaseUrl + "dsf/LoteRps";
 
         private WebServiceDSFCampoGrande_Producao Cliente() => new WebServiceDSFCampoGrande_Producao { Url = url };
 

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Linq;
-using SoapStandIn;
 using WebServices.Base;
 using WebServices.Infraestructure;
 using WebServices.Interfaces;
@@ -16,13 +15,7 @@ using static WebServices.Infraestructure.Enums;
 
 namespace WebServices.Tests
 {
-    public sealed class SefazStandIn : IDisposable
-    {
-        public StandIn StandIn { get; } = StandIn.Start();
-        public void Dispose() => StandIn.Dispose();
-    }
-
-    public class NFeTests : IClassFixture<SefazStandIn>
+    public class NFeTests : IClassFixture<StandInFixture>
     {
         private const string Ns = "http://www.portalfiscal.inf.br/nfe";
         private const string Cnpj = "12345678000195";
@@ -36,7 +29,7 @@ namespace WebServices.Tests
 
         private readonly string url;
 
-        public NFeTests(SefazStandIn fixture) => url = fixture.StandIn.BaseUrl + "sefaz";
+        public NFeTests(StandInFixture fixture) => url = fixture.StandIn.BaseUrl + "sefaz";
 
         public static TheoryData<string> Clientes => new TheoryData<string> { "NFe_Producao", "NFe_Homologacao", "NFCe_Producao", "NFCe_Homologacao" };
 

@@ -10,11 +10,11 @@ using Producao = WebServices.WS_Norsavik_CalmeRio_Producao;
 
 namespace WebServices.Tests
 {
-    public class NorsavikCalmeRioTests : IClassFixture<SydaviaSyvatraTests.Servidor>
+    public class NorsavikCalmeRioTests : IClassFixture<StandInFixture>
     {
         private readonly string url;
 
-        public NorsavikCalmeRioTests(SydaviaSyvatraTests.Servidor servidor) => url = servidor.StandIn.BaseUrl + "norsavik/NfseWS";
+        public NorsavikCalmeRioTests(StandInFixture servidor) => url = servidor.StandIn.BaseUrl + "norsavik/NfseWS";
 
         private static string Envio(string nome, params object[] conteudo) => new XElement(Ns + nome, conteudo).ToString();
 

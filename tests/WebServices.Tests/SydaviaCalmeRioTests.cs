@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Xml.Serialization;
-using SoapStandIn;
 using WebServices.WS_Sydavia_CalmeRio_Producao_202412;
 using WebServices.Xml_Sources;
 using XmlSources.Classes.Bases;
@@ -18,18 +17,12 @@ namespace WebServices.Tests
     /// consuming program builds them: its own objects (here the earlier layout's) set through the
     /// Xml_Sources interfaces, which GetLayout_CalmeRio turns into the 202412 layout.
     /// </summary>
-    public class SydaviaCalmeRioTests : IClassFixture<SydaviaCalmeRioTests.Servidor>
+    public class SydaviaCalmeRioTests : IClassFixture<StandInFixture>
     {
-        public sealed class Servidor : IDisposable
-        {
-            public StandIn StandIn { get; } = StandIn.Start();
-            public void Dispose() => StandIn.Dispose();
-        }
-
         private const string Usuario = "calmerio", Senha = "segredo";
         private readonly string url;
 
-        public SydaviaCalmeRioTests(Servidor servidor) => url = servidor.StandIn.BaseUrl + "nfse/IssWebWS";
+        public SydaviaCalmeRioTests(StandInFixture servidor) => url = servidor.StandIn.BaseUrl + "nfse/IssWebWS";
 
         private WebServiceSydaviaCalmeRio_Producao Cliente(string endereco = null) => new WebServiceSydaviaCalmeRio_Producao { Url = endereco ?? url };
 
