@@ -3,6 +3,7 @@ using WebServices;
 using WebServices.Interfaces;
 using WebServices.WS_Sydavia_Homologacao;
 using XmlSources.Classes.Bases;
+using static WebServices.Infraestructure.Enums;
 
 namespace Example
 {
@@ -28,11 +29,10 @@ namespace Example
         /// </summary>
         private static void StatusServicoNFe(string pfx, string senha, string standIn)
         {
-            var servico = WebServices.Infraestructure.Enums.TipoWebService.Srvc_nfeStatusServico4 | WebServices.Infraestructure.Enums.TipoWebService.UF_SP
-                | WebServices.Infraestructure.Enums.TipoWebService.Ambiente_Producao | WebServices.Infraestructure.Enums.TipoWebService.Modelo_NFe;
-            WebServices.Infraestructure.Enums.DicUrlWebService[servico] = standIn + "sefaz";
+            var servico = TipoWebService.Srvc_nfeStatusServico4 | TipoWebService.UF_SP | TipoWebService.Ambiente_Producao | TipoWebService.Modelo_NFe;
+            DicUrlWebService[servico] = standIn + "sefaz";
 
-            IWebServiceNFe nfe = new WebServices.WebServiceNFe_Producao(WebServices.Infraestructure.Enums.TipoWebService.UF_SP)
+            IWebServiceNFe nfe = new WebServiceNFe_Producao(TipoWebService.UF_SP)
                 .SetCertificado(new System.Security.Cryptography.X509Certificates.X509Certificate2(pfx, senha));
             Console.WriteLine("StatusServico SP: " + nfe.StatusServico(
                 "<consStatServ versao=\"4.00\" xmlns=\"http://www.portalfiscal.inf.br/nfe\"><tpAmb>1</tpAmb><cUF>35</cUF><xServ>STATUS</xServ></consStatServ>"));
