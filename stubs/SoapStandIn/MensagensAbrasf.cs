@@ -37,7 +37,7 @@ namespace SoapStandIn
         }
 
         /// <summary>
-        /// Answers the text of a message that must be the envio named; an empty or malformed text, or another
+        /// Answers the text of a message that must be the envio named in the ABRASF namespace; an empty or malformed text, or another
         /// message, gets E160 in the answer's ListaMensagemRetorno.
         /// </summary>
         public string Responder(string envio, string texto)
@@ -46,7 +46,7 @@ namespace SoapStandIn
             XElement mensagem = null;
             try { mensagem = XDocument.Parse(texto ?? "").Root; }
             catch (XmlException) { }
-            return (mensagem?.Name.LocalName == envio
+            return (mensagem?.Name == Ns + envio
                 ? responder(mensagem)
                 : new XElement(Ns + resposta, Mensagem("E160", "Mensagem vazia, malformada ou diferente de " + envio + ".")))
                 .ToString(SaveOptions.DisableFormatting);

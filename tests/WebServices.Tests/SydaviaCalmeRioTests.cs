@@ -160,7 +160,7 @@ namespace WebServices.Tests
         private static T Ler<T>(string xml)
         {
             using (var leitor = new StringReader(xml))
-                return (T)new XmlSerializer(typeof(T)).Deserialize(leitor);
+                return (T)new XmlSerializer(typeof(T), DsfCampoGrandeTests.Ns.NamespaceName).Deserialize(leitor);
         }
 
         [Fact]

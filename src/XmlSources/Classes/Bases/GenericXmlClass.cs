@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using System.Xml.Serialization;
 using XmlSources.Classes.Bases.Interfaces;
 
@@ -16,7 +17,7 @@ namespace XmlSources.Classes.Bases
         protected virtual IXmlClass[] ChainClassCollection => new IXmlClass[0];
 
         /// <summary>
-        /// This object as XmlSerializer writes it.
+        /// This object as XmlSerializer writes it, its root in the namespace of the class's own XmlType.
         /// </summary>
         [XmlIgnore]
         public string Xml
@@ -25,7 +26,7 @@ namespace XmlSources.Classes.Bases
             {
                 using (var writer = new StringWriter())
                 {
-                    new XmlSerializer(GetType()).Serialize(writer, this);
+                    new XmlSerializer(GetType(), GetType().GetCustomAttribute<XmlTypeAttribute>(false)?.Namespace).Serialize(writer, this);
                     return writer.ToString();
                 }
             }

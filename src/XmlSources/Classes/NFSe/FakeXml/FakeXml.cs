@@ -13,6 +13,9 @@ namespace XmlSources.Classes.NFSe.FakeXml
 
         public FakeXmlEnvio(long numeroRPS) => this.numeroRPS = numeroRPS;
 
+        // For XmlSerializer, which writes Xml.
+        private FakeXmlEnvio() { }
+
         public string FakeDadosXml { get; set; }
 
         public override long NumeroRPS => numeroRPS;
