@@ -87,8 +87,8 @@ namespace WebServices.Base {
             nfeDadosMsg.LoadXml(xml);
 
             // The service flag is combined with state, environment and model to pick the URL; a
-            // new client is built on every call.
-            ConnectWebServiceNFeBase wsRecepcao = dicWebService[tipoSrvc](tipoSrvc | Estado | TipoAmbiente | Modelo);
+            // new client is built on every call and disposed after it.
+            using ConnectWebServiceNFeBase wsRecepcao = dicWebService[tipoSrvc](tipoSrvc | Estado | TipoAmbiente | Modelo);
             XmlNode                  resultado  = wsRecepcao.Execute(nfeDadosMsg);
 
             // A missing response node gives null instead of throwing.

@@ -79,17 +79,17 @@ namespace WebServices.WS_Sydavia_Homologacao {
         }
 
         /// <summary>
-        /// Apenas a primeira mensagem retornada. O restante é ignorado.
+        /// Apenas a primeira mensagem de ListaMensagemRetorno; as mensagens do lote vêm todas.
         /// </summary>
         public override string MensagemRetorno {
             get {
                 if (this.ListaMensagemRetorno != null) {
                     var mensagemRetorno = this.ListaMensagemRetorno.FirstOrDefault();
-                    return mensagemRetorno.Mensagem;
+                    return mensagemRetorno?.Mensagem;
                 }
                 else if (this.ListaMensagemRetornoLote != null) {
                     return string.Join(Environment.NewLine,
-                        new[] { this.ListaMensagemRetornoLote.FirstOrDefault().Mensagem });
+                        this.ListaMensagemRetornoLote.Select(x => x.Mensagem));
                 }
                 else return string.Empty;
             }
@@ -97,17 +97,17 @@ namespace WebServices.WS_Sydavia_Homologacao {
 
         public override IEnumerable<RetornoNotaFiscal> NotasFiscais {
             get {
-                return this.ListaNfse?.CompNfse.Select(
+                return this.ListaNfse?.CompNfse?.Select(
                     compNfse => new RetornoNotaFiscal() {
                         Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador
-                        .IdentificacaoTomador.CpfCnpj.Cpf ??
-                        compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-                        Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+                        ?.IdentificacaoTomador?.CpfCnpj?.Cpf ??
+                        compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+                        Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                         DataEmissao = compNfse.Nfse.InfNfse.DataEmissao.Date,
                         ValorNota = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                         NotaEstaCancelada = compNfse.NfseCancelamento != null,
                         MotivoCancelamento = compNfse.Nfse.InfNfse.OutrasInformacoes?.IndexOf("Motivo Cancelamento:") >= 0
-                            ? compNfse.Nfse.InfNfse.OutrasInformacoes.Substring(compNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21)
+                            ? compNfse.Nfse.InfNfse.OutrasInformacoes.Substring(Math.Min(compNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21, compNfse.Nfse.InfNfse.OutrasInformacoes.Length))
                             : null,
                         Xml = compNfse.Xml,
                         NumeroNota = int.Parse(compNfse.Nfse.InfNfse.Numero),
@@ -138,6 +138,6 @@ namespace WebServices.WS_Sydavia_Homologacao {
         ItcMensagemRetorno[] IConsultarLoteRpsResposta.ListaMensagemRetorno { get => ListaMensagemRetorno; set => ListaMensagemRetorno = GetLayout_Homologacao.GetLayout_Homologacao.GetLayout(value); }
         ItcMensagemRetornoLote[] IConsultarLoteRpsResposta.ListaMensagemRetornoLote { get => ListaMensagemRetornoLote; set => ListaMensagemRetornoLote = GetLayout_Homologacao.GetLayout_Homologacao.GetLayout(value); }
 
-        public override string ChaveNFSe => base.NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => base.NotaUnica?.ChaveNFSe;
     }
 }

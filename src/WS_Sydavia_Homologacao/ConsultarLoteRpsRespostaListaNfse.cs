@@ -46,7 +46,7 @@ namespace WebServices.WS_Sydavia_Homologacao {
 
         protected override global::XmlSources.Classes.Bases.Interfaces.IXmlClass[] ChainClassCollection
             => (this.ListaMensagemAlertaRetorno ?? Enumerable.Empty<GenericXmlClass>()).Cast<GenericXmlClass>().Concat(
-                this.CompNfse).ToArray();
+                this.CompNfse ?? Enumerable.Empty<GenericXmlClass>()).ToArray();
 
         ItcCompNfse[] IConsultarLoteRpsRespostaListaNfse.CompNfse { get => CompNfse; set => CompNfse = GetLayout_Homologacao.GetLayout_Homologacao.GetLayout(value); }
         ItcMensagemRetorno[] IConsultarLoteRpsRespostaListaNfse.ListaMensagemAlertaRetorno { get => ListaMensagemAlertaRetorno; set => ListaMensagemAlertaRetorno = GetLayout_Homologacao.GetLayout_Homologacao.GetLayout(value); }

@@ -363,7 +363,7 @@ namespace WebServices.WS_Sydavia_Homologacao
             }
         }
 
-        public override long NumeroRPS => int.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
+        public override long NumeroRPS => long.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
 
         protected override IXmlClass[] ChainClassCollection => new GenericXmlClass[]
         {
@@ -449,12 +449,12 @@ namespace WebServices.WS_Sydavia_Homologacao
                     {
                         new RetornoNotaFiscal
                         {
-                            Tomador_CPFCNPJ = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf ?? ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-                            Tomador_Nome = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+                            Tomador_CPFCNPJ = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf ?? ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+                            Tomador_Nome = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                             DataEmissao = ListaNfse.CompNfse.Nfse.InfNfse.DataEmissao.Date,
                             ValorNota = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                             NotaEstaCancelada = ListaNfse.CompNfse.NfseCancelamento is object,
-                            MotivoCancelamento = ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes?.IndexOf("Motivo Cancelamento:") >= 0 ? ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21) : null,
+                            MotivoCancelamento = ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes?.IndexOf("Motivo Cancelamento:") >= 0 ? ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(Math.Min(ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21, ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Length)) : null,
                             Xml = ListaNfse.CompNfse.Xml,
                             NumeroNota = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.Numero),
                             NumeroRPS = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero),
@@ -470,7 +470,7 @@ namespace WebServices.WS_Sydavia_Homologacao
         public override long NumeroLote => throw new NotSupportedException();
         IGerarNfseRespostaListaNfse IGerarNfseResposta.ListaNfse { get => ListaNfse; set => ListaNfse = value.GetLayout(); }
         ItcMensagemRetorno[] IGerarNfseResposta.ListaMensagemRetorno { get => ListaMensagemRetorno; set => ListaMensagemRetorno = value.GetLayout(); }
-        public override string ChaveNFSe => NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => NotaUnica?.ChaveNFSe;
     }
     
     /// <remarks/>
@@ -576,7 +576,7 @@ namespace WebServices.WS_Sydavia_Homologacao
             get
             {
                 if (!Sucesso)
-                    return string.Join(Environment.NewLine, ListaMensagemRetorno?.Select(x => $"{x.Mensagem}\n\n{x.Correcao}"));
+                    return string.Join(Environment.NewLine, ListaMensagemRetorno?.Select(x => $"{x.Mensagem}\n\n{x.Correcao}") ?? Enumerable.Empty<string>());
                 else
                     return $"Nfs-e foi cancelada com sucesso!";
             }
