@@ -45,19 +45,19 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
                 if (Sucesso)
                     return string.Empty;
 
-                var erroPrincipal = ListaMensagemRetorno.FirstOrDefault();
+                var erroPrincipal = ListaMensagemRetorno?.FirstOrDefault();
 
-                if (erroPrincipal.Codigo == "E78")
+                if (erroPrincipal?.Codigo == "E78")
                 {
                     return "RPS não encontrado.";
                 }
-                else if (erroPrincipal.Codigo == "E43")
+                else if (erroPrincipal?.Codigo == "E43")
                 {
                     return "Inscrição Municipal ou Prestador não identificado.";
                 }
                 else
                 {
-                    return erroPrincipal.Mensagem;
+                    return erroPrincipal?.Mensagem;
                 }
             }
         }
@@ -68,13 +68,13 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
             CompNfse == null ? Enumerable.Empty<XmlSources.Classes.Bases.RetornoNotaFiscal>() : 
             (new List<XmlSources.Classes.Bases.RetornoNotaFiscal> { 
                 new XmlSources.Classes.Bases.RetornoNotaFiscal {
-                    Tomador_CPFCNPJ = CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj 
-                        ?? CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf,
-                    Tomador_Nome = CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+                    Tomador_CPFCNPJ = CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj 
+                        ?? CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf,
+                    Tomador_Nome = CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                     DataEmissao = CompNfse.Nfse.InfNfse.DataEmissao.Date,
                     ValorNota = CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                     NotaEstaCancelada = CompNfse.NfseCancelamento != null,
-                    MotivoCancelamento = CompNfse.Nfse.InfNfse.OutrasInformacoes?.IndexOf("Motivo Cancelamento:") >= 0 ? CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21) : null,
+                    MotivoCancelamento = CompNfse.Nfse.InfNfse.OutrasInformacoes?.IndexOf("Motivo Cancelamento:") >= 0 ? CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(Math.Min(CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21, CompNfse.Nfse.InfNfse.OutrasInformacoes.Length)) : null,
                     Xml = CompNfse.Xml,
                     NumeroNota = int.Parse(CompNfse.Nfse.InfNfse.Numero),
                     NumeroRPS = int.Parse(CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero),
@@ -84,9 +84,9 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
 
         public override bool Sucesso => CompNfse != null;
         public override bool NotaJaCancelada => CodigoErro == "E79";
-        public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
         public override bool NotaEmProcessamento => false;
-        public override string ChaveNFSe => NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => NotaUnica?.ChaveNFSe;
 
         protected override XmlSources.Classes.Bases.Interfaces.IXmlClass[] ChainClassCollection => (ListaMensagemRetorno ?? Enumerable.Empty<XmlSources.Classes.Bases.GenericXmlClass>()).Cast<XmlSources.Classes.Bases.GenericXmlClass>().Concat(new XmlSources.Classes.Bases.GenericXmlClass[] { CompNfse }).ToArray();
 

@@ -102,7 +102,7 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
 
         public override bool Sucesso => !(ListaMensagemRetorno?.Any()).GetValueOrDefault(false);
         public override bool NotaJaCancelada => CodigoErro == "E79";
-        public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
 
         WebServices.Xml_Sources.ItcMensagemRetorno[] WebServices.Xml_Sources.IEnviarLoteRpsResposta.ListaMensagemRetorno { get => ListaMensagemRetorno; set => ListaMensagemRetorno = WebServices.Xml_Sources.GetLayout_CalmeRio.GetLayout_CalmeRio.GetLayout<tcMensagemRetorno>(value); }
     }

@@ -287,7 +287,7 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
             }
         }
 
-        public override long NumeroRPS => int.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
+        public override long NumeroRPS => long.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
 
         protected override XmlSources.Classes.Bases.Interfaces.IXmlClass[] ChainClassCollection =>  new XmlSources.Classes.Bases.GenericXmlClass[] { Rps };
 
@@ -347,11 +347,11 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
         public override bool Sucesso => !(ListaMensagemRetorno?.Any() ?? false);
         public override bool NotaJaCancelada => CodigoErro == "E79";
         public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
-        public override IEnumerable<XmlSources.Classes.Bases.RetornoNotaFiscal> NotasFiscais => ListaNfse is null ? Enumerable.Empty<XmlSources.Classes.Bases.RetornoNotaFiscal>() : new List<XmlSources.Classes.Bases.RetornoNotaFiscal> { new XmlSources.Classes.Bases.RetornoNotaFiscal { Tomador_CPFCNPJ = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf ?? ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj, Tomador_Nome = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial, DataEmissao = ListaNfse.CompNfse.Nfse.InfNfse.DataEmissao.Date, ValorNota = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos, NotaEstaCancelada = ListaNfse.CompNfse.NfseCancelamento != null, MotivoCancelamento = ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes?.IndexOf("Motivo Cancelamento:") >= 0 ? ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(Math.Min(ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21, ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Length)) : null, Xml = ListaNfse.CompNfse.Xml, NumeroNota = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.Numero), NumeroRPS = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero), CodigoVerificacao = ListaNfse.CompNfse.Nfse.InfNfse.CodigoVerificacao, ChaveNFSe = ListaNfse.CompNfse.Nfse.InfNfse.Id } };
+        public override IEnumerable<XmlSources.Classes.Bases.RetornoNotaFiscal> NotasFiscais => ListaNfse is null ? Enumerable.Empty<XmlSources.Classes.Bases.RetornoNotaFiscal>() : new List<XmlSources.Classes.Bases.RetornoNotaFiscal> { new XmlSources.Classes.Bases.RetornoNotaFiscal { Tomador_CPFCNPJ = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf ?? ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj, Tomador_Nome = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial, DataEmissao = ListaNfse.CompNfse.Nfse.InfNfse.DataEmissao.Date, ValorNota = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos, NotaEstaCancelada = ListaNfse.CompNfse.NfseCancelamento != null, MotivoCancelamento = ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes?.IndexOf("Motivo Cancelamento:") >= 0 ? ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(Math.Min(ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21, ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Length)) : null, Xml = ListaNfse.CompNfse.Xml, NumeroNota = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.Numero), NumeroRPS = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero), CodigoVerificacao = ListaNfse.CompNfse.Nfse.InfNfse.CodigoVerificacao, ChaveNFSe = ListaNfse.CompNfse.Nfse.InfNfse.Id } };
         public override long NumeroLote => throw new NotImplementedException();
         IGerarNfseRespostaListaNfse IGerarNfseResposta.ListaNfse { get => this.ListaNfse; set => this.ListaNfse = Xml_Sources.GetLayout_CalmeRio.GetLayout_CalmeRio.GetLayout<GerarNfseRespostaListaNfse>(value); }
         ItcMensagemRetorno[] IGerarNfseResposta.ListaMensagemRetorno { get => this.ListaMensagemRetorno; set => this.ListaMensagemRetorno = Xml_Sources.GetLayout_CalmeRio.GetLayout_CalmeRio.GetLayout<tcMensagemRetorno>(value); }
-        public override string ChaveNFSe => NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => NotaUnica?.ChaveNFSe;
     }
     
     /// <remarks/>
@@ -456,7 +456,7 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
             {
                 if (!Sucesso)
                 {
-                    return string.Join(Environment.NewLine, ListaMensagemRetorno?.Select(x => $"{x.Mensagem}\n\n{x.Correcao}"));
+                    return string.Join(Environment.NewLine, ListaMensagemRetorno?.Select(x => $"{x.Mensagem}\n\n{x.Correcao}") ?? Enumerable.Empty<string>());
                 }
                 return "Nfs-e foi cancelada com sucesso!";
             } 
@@ -865,20 +865,20 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
         }
 
         public override string MensagemRetorno =>
-            ListaMensagemRetorno != null ? ListaMensagemRetorno.FirstOrDefault().Mensagem :
-            ListaMensagemRetornoLote != null ? string.Join(Environment.NewLine, ListaMensagemRetornoLote.FirstOrDefault().Mensagem) : 
+            ListaMensagemRetorno != null ? ListaMensagemRetorno.FirstOrDefault()?.Mensagem :
+            ListaMensagemRetornoLote != null ? string.Join(Environment.NewLine, ListaMensagemRetornoLote.Select(x => x.Mensagem)) : 
             string.Empty;
 
         public override IEnumerable<RetornoNotaFiscal> NotasFiscais => 
-            ListaNfse?.CompNfse.Select(compNfse => new RetornoNotaFiscal
+            ListaNfse?.CompNfse?.Select(compNfse => new RetornoNotaFiscal
             {
-                Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf ?? compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-                Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+                Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf ?? compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+                Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                 DataEmissao = compNfse.Nfse.InfNfse.DataEmissao.Date,
                 ValorNota = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                 NotaEstaCancelada = compNfse.NfseCancelamento != null,
                 MotivoCancelamento = compNfse.Nfse.InfNfse.OutrasInformacoes != null && compNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") >= 0
-                    ? compNfse.Nfse.InfNfse.OutrasInformacoes.Substring(compNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21)
+                    ? compNfse.Nfse.InfNfse.OutrasInformacoes.Substring(Math.Min(compNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21, compNfse.Nfse.InfNfse.OutrasInformacoes.Length))
                     : null,
                 Xml = compNfse.Xml,
                 NumeroNota = int.Parse(compNfse.Nfse.InfNfse.Numero),
@@ -887,11 +887,11 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
                 ChaveNFSe = compNfse.Nfse.InfNfse.Id
             }) ?? Enumerable.Empty<RetornoNotaFiscal>();
 
-        public override bool Sucesso => ListaNfse != null || ListaMensagemRetorno?.FirstOrDefault().Codigo == "E178";
+        public override bool Sucesso => ListaNfse != null || ListaMensagemRetorno?.FirstOrDefault()?.Codigo == "E178";
 
         public override bool NotaJaCancelada => CodigoErro == "E79";
 
-        public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
         public override bool NotaEmProcessamento => false;
 
         WebServices.Xml_Sources.IConsultarLoteRpsRespostaListaNfse WebServices.Xml_Sources.IConsultarLoteRpsResposta.ListaNfse { 
@@ -909,7 +909,7 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
             set => ListaMensagemRetornoLote = WebServices.Xml_Sources.GetLayout_CalmeRio.GetLayout_CalmeRio.GetLayout<WS_Sydavia_CalmeRio_Producao.tcMensagemRetornoLote>(value);
         }
 
-        public override string ChaveNFSe => NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => NotaUnica?.ChaveNFSe;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
@@ -945,7 +945,7 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao {
 
         protected override Interfaces.IXmlClass[] ChainClassCollection {
             get {
-                return (ListaMensagemAlertaRetorno ?? Enumerable.Empty<GenericXmlClass>()).Cast<GenericXmlClass>().Concat(CompNfse).ToArray();
+                return (ListaMensagemAlertaRetorno ?? Enumerable.Empty<GenericXmlClass>()).Cast<GenericXmlClass>().Concat(CompNfse ?? Enumerable.Empty<GenericXmlClass>()).ToArray();
             }
         }
 

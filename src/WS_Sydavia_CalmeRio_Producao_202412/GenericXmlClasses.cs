@@ -332,19 +332,16 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412
                                                                                                                        })?.ToArray();
 
         public override string MensagemRetorno => ListaMensagemRetorno != null
-                                                      ? ListaMensagemRetorno.FirstOrDefault().Mensagem
+                                                      ? ListaMensagemRetorno.FirstOrDefault()?.Mensagem
                                                       : ListaMensagemRetornoLote != null
-                                                          ? string.Join(Environment.NewLine, new[]
-                                                          {
-                                                              ListaMensagemRetornoLote.FirstOrDefault().Mensagem
-                                                          })
+                                                          ? string.Join(Environment.NewLine, ListaMensagemRetornoLote.Select(x => x.Mensagem))
                                                           : string.Empty;
 
-        public override IEnumerable<XmlSources.Classes.Bases.RetornoNotaFiscal> NotasFiscais => ListaNfse?.CompNfse.Select(compNfse => new XmlSources.Classes.Bases.RetornoNotaFiscal
+        public override IEnumerable<XmlSources.Classes.Bases.RetornoNotaFiscal> NotasFiscais => ListaNfse?.CompNfse?.Select(compNfse => new XmlSources.Classes.Bases.RetornoNotaFiscal
         {
-            Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf ??
-                              compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-            Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+            Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf ??
+                              compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+            Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
             DataEmissao = compNfse.Nfse.InfNfse.DataEmissao.Date,
             ValorNota = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
             NotaEstaCancelada = compNfse.NfseCancelamento != null,
@@ -358,11 +355,11 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412
             ChaveNFSe = compNfse.Nfse.InfNfse.Id
         }) ?? Enumerable.Empty<XmlSources.Classes.Bases.RetornoNotaFiscal>();
 
-        public override bool Sucesso => ListaNfse is not null || ListaMensagemRetorno?.FirstOrDefault().Codigo == "E178";
+        public override bool Sucesso => ListaNfse is not null || ListaMensagemRetorno?.FirstOrDefault()?.Codigo == "E178";
 
         public override bool NotaJaCancelada => CodigoErro == "E79";
 
-        public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
 
         public override bool NotaEmProcessamento => false;
 
@@ -383,7 +380,7 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412
             set => ListaMensagemRetornoLote = WebServices.Xml_Sources.GetLayout_CalmeRio.GetLayout_CalmeRio.GetLayout<tcMensagemRetornoLote>(value);
         }
 
-        public override string ChaveNFSe => NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => NotaUnica?.ChaveNFSe;
     }
 
     [SerializableAttribute]
@@ -411,7 +408,7 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412
         }
 
         protected override XmlSources.Classes.Bases.Interfaces.IXmlClass[] ChainClassCollection => (ListaMensagemAlertaRetorno ?? Enumerable.Empty<XmlSources.Classes.Bases.GenericXmlClass>()).Cast<XmlSources.Classes.Bases.GenericXmlClass>()
-                                                                                                                                         .Concat(CompNfse)?.ToArray();
+                                                                                                                                         .Concat(CompNfse ?? Enumerable.Empty<XmlSources.Classes.Bases.GenericXmlClass>())?.ToArray();
 
         WebServices.Xml_Sources.ItcCompNfse[] WebServices.Xml_Sources.IConsultarLoteRpsRespostaListaNfse.CompNfse
         { 

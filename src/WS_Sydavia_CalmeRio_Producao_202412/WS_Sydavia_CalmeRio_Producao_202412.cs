@@ -266,7 +266,7 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412 {
             }
         }
 
-        public override long NumeroRPS => int.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
+        public override long NumeroRPS => long.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
         protected override XmlSources.Classes.Bases.Interfaces.IXmlClass[] ChainClassCollection => new[] { Rps };
         Xml_Sources.ItcDeclaracaoPrestacaoServico Xml_Sources.IGerarNfseEnvio.Rps { get => Rps; set => Rps = Xml_Sources.GetLayout_CalmeRio.GetLayout_CalmeRio.GetLayout<tcDeclaracaoPrestacaoServico>(value); }
     }
@@ -316,9 +316,9 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412 {
                 ? Enumerable.Empty<XmlSources.Classes.Bases.RetornoNotaFiscal>()
                 : new List<XmlSources.Classes.Bases.RetornoNotaFiscal> {
                     new XmlSources.Classes.Bases.RetornoNotaFiscal{
-                        Tomador_CPFCNPJ = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf
-                                          ?? ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-                        Tomador_Nome = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+                        Tomador_CPFCNPJ = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf
+                                          ?? ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+                        Tomador_Nome = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                         DataEmissao = ListaNfse.CompNfse.Nfse.InfNfse.DataEmissao.Date,
                         ValorNota = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                         NotaEstaCancelada = ListaNfse.CompNfse.NfseCancelamento != null,
@@ -336,7 +336,7 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412 {
         public override long NumeroLote => throw new NotSupportedException();
         Xml_Sources.IGerarNfseRespostaListaNfse Xml_Sources.IGerarNfseResposta.ListaNfse { get => ListaNfse; set => ListaNfse = Xml_Sources.GetLayout_CalmeRio.GetLayout_CalmeRio.GetLayout<GerarNfseRespostaListaNfse>(value); }
         Xml_Sources.ItcMensagemRetorno[] Xml_Sources.IGerarNfseResposta.ListaMensagemRetorno { get => ListaMensagemRetorno; set => ListaMensagemRetorno = Xml_Sources.GetLayout_CalmeRio.GetLayout_CalmeRio.GetLayout<tcMensagemRetorno>(value); }
-        public override string ChaveNFSe => NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => NotaUnica?.ChaveNFSe;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]

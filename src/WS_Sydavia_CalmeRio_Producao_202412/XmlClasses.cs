@@ -892,9 +892,9 @@ namespace WebServices.WS_Sydavia_CalmeRio_Producao_202412 {
                 ? Enumerable.Empty<RetornoNotaFiscal>()
                 : new List<RetornoNotaFiscal> {
                     new RetornoNotaFiscal {
-                        Tomador_CPFCNPJ = this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf
-                                          ?? this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-                        Tomador_Nome = this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+                        Tomador_CPFCNPJ = this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf
+                                          ?? this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+                        Tomador_Nome = this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                         DataEmissao = this.CompNfse.Nfse.InfNfse.DataEmissao.Date,
                         ValorNota = this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                         NotaEstaCancelada = this.CompNfse.NfseCancelamento != null,

@@ -51,7 +51,7 @@ namespace WebServices.WS_Sydavia_Pellelin_Producao
         protected override IXmlClass[] ChainClassCollection => (ListaMensagemRetorno ?? Enumerable.Empty<GenericXmlClass>()).Cast<GenericXmlClass>().Concat(new[] { RetCancelamento }).ToArray();
 
         public override string MensagemRetorno 
-            => Sucesso ? "Nfs-e foi cancelada com sucesso!" : string.Join(Environment.NewLine, ListaMensagemRetorno?.Select(x => x.Mensagem + "\n\n" + x.Correcao));
+            => Sucesso ? "Nfs-e foi cancelada com sucesso!" : string.Join(Environment.NewLine, ListaMensagemRetorno?.Select(x => x.Mensagem + "\n\n" + x.Correcao) ?? Enumerable.Empty<string>());
 
         public override bool Sucesso => RetCancelamento != default;
 

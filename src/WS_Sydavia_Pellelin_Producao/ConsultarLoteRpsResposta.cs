@@ -67,11 +67,11 @@ namespace WebServices.WS_Sydavia_Pellelin_Producao {
                 if (ListaMensagemRetorno != null)
                 {
                     var mensagem = ListaMensagemRetorno.FirstOrDefault();
-                    return mensagem.Mensagem;
+                    return mensagem?.Mensagem;
                 }
                 else if (ListaMensagemRetornoLote != null)
                 {
-                    var mensagens = ListaMensagemRetornoLote.Select(m => m.Mensagem).FirstOrDefault();
+                    var mensagens = ListaMensagemRetornoLote.Select(m => m.Mensagem);
                     return string.Join(Environment.NewLine, mensagens);
                 }
 
@@ -83,9 +83,9 @@ namespace WebServices.WS_Sydavia_Pellelin_Producao {
                                               ?.CompNfse
                                               .Select(compNfse => new RetornoNotaFiscal()
                                               {
-                                                  Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf
-                                                    ?? compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-                                                  Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+                                                  Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf
+                                                    ?? compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+                                                  Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                                                   DataEmissao = compNfse.Nfse.InfNfse.DataEmissao.Date,
                                                   ValorNota = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                                                   NotaEstaCancelada = compNfse.NfseCancelamento != null,
@@ -117,6 +117,6 @@ namespace WebServices.WS_Sydavia_Pellelin_Producao {
         ItcMensagemRetorno[] IConsultarLoteRpsResposta.ListaMensagemRetorno { get => ListaMensagemRetorno; set => ListaMensagemRetorno = value.GetLayout<tcMensagemRetorno>(); }
         ItcMensagemRetornoLote[] IConsultarLoteRpsResposta.ListaMensagemRetornoLote { get => ListaMensagemRetornoLote; set => ListaMensagemRetornoLote = value.GetLayout<tcMensagemRetornoLote>(); }
 
-        public override string ChaveNFSe => NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => NotaUnica?.ChaveNFSe;
     }
 }

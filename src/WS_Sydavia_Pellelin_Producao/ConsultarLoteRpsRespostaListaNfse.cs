@@ -37,7 +37,7 @@ namespace WebServices.WS_Sydavia_Pellelin_Producao {
             set => listaMensagemAlertaRetornoField = value;
         }
 
-        protected override IXmlClass[] ChainClassCollection => (ListaMensagemAlertaRetorno?.Cast<GenericXmlClass>() ?? Enumerable.Empty<GenericXmlClass>()).Concat(CompNfse).ToArray();
+        protected override IXmlClass[] ChainClassCollection => (ListaMensagemAlertaRetorno?.Cast<GenericXmlClass>() ?? Enumerable.Empty<GenericXmlClass>()).Concat(CompNfse ?? Enumerable.Empty<GenericXmlClass>()).ToArray();
 
         ItcCompNfse[] IConsultarLoteRpsRespostaListaNfse.CompNfse { get => CompNfse; set => CompNfse = value.GetLayout<tcCompNfse>(); }
         ItcMensagemRetorno[] IConsultarLoteRpsRespostaListaNfse.ListaMensagemAlertaRetorno { get => ListaMensagemAlertaRetorno; set => ListaMensagemAlertaRetorno = value.GetLayout<tcMensagemRetorno>(); }

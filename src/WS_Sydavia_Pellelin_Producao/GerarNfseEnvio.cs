@@ -28,7 +28,7 @@ namespace WebServices.WS_Sydavia_Pellelin_Producao
             }
         }
         
-        public override long NumeroRPS => int.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
+        public override long NumeroRPS => long.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
 
         protected override IXmlClass[] ChainClassCollection => new GenericXmlClass[] { Rps};
 

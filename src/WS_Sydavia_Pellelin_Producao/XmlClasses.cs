@@ -960,13 +960,13 @@ namespace WebServices.WS_Sydavia_Pellelin_Producao {
                 var declaracao = infNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico;
                 return new List<RetornoNotaFiscal>() {
                     new RetornoNotaFiscal() {
-                        Tomador_CPFCNPJ = declaracao.Tomador.IdentificacaoTomador.CpfCnpj.Cpf ?? declaracao.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-                        Tomador_Nome = declaracao.Tomador.RazaoSocial,
+                        Tomador_CPFCNPJ = declaracao.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf ?? declaracao.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+                        Tomador_Nome = declaracao.Tomador?.RazaoSocial,
                         DataEmissao = infNfse.DataEmissao.Date,
                         ValorNota = declaracao.Servico.Valores.ValorServicos,
                         NotaEstaCancelada = this.CompNfse.NfseCancelamento is not null,
                         MotivoCancelamento = infNfse.OutrasInformacoes is string outras && outras.IndexOf("Motivo Cancelamento:") >= 0
-                            ? outras.Substring(outras.IndexOf("Motivo Cancelamento:") + 21)
+                            ? outras.Substring(Math.Min(outras.IndexOf("Motivo Cancelamento:") + 21, outras.Length))
                             : null,
                         Xml = this.CompNfse.Xml,
                         NumeroNota = int.Parse(infNfse.Numero),

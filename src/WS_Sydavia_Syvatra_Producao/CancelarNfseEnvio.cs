@@ -79,7 +79,7 @@ namespace WebServices.WS_Sydavia_Syvatra_Producao {
         }
 
         protected override IXmlClass[] ChainClassCollection => (ListaMensagemRetorno ?? Enumerable.Empty<GenericXmlClass>()).Cast<GenericXmlClass>().Concat(new GenericXmlClass[] { RetCancelamento })?.ToArray();
-        public override string MensagemRetorno => Sucesso ? "Nfs-e foi cancelada com sucesso!" : string.Join(Environment.NewLine, ListaMensagemRetorno?.Select(x => x.Mensagem + "\n\n" + x.Correcao));
+        public override string MensagemRetorno => Sucesso ? "Nfs-e foi cancelada com sucesso!" : string.Join(Environment.NewLine, ListaMensagemRetorno?.Select(x => x.Mensagem + "\n\n" + x.Correcao) ?? Enumerable.Empty<string>());
         public override bool Sucesso => RetCancelamento != null;
         public override bool NotaJaCancelada => CodigoErro == "E79";
         public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault()?.Codigo;

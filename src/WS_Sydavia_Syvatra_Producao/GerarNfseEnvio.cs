@@ -35,7 +35,7 @@ namespace WebServices.WS_Sydavia_Syvatra_Producao {
                 this.rpsField = value;
             }
         }
-        public override long NumeroRPS => int.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
+        public override long NumeroRPS => long.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
 
         protected override IXmlClass[] ChainClassCollection => new[] { Rps };
 
@@ -89,12 +89,12 @@ namespace WebServices.WS_Sydavia_Syvatra_Producao {
         {
             new RetornoNotaFiscal()
             {
-                Tomador_CPFCNPJ = (ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf ?? ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj),
-                Tomador_Nome = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+                Tomador_CPFCNPJ = (ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf ?? ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj),
+                Tomador_Nome = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                 DataEmissao = ListaNfse.CompNfse.Nfse.InfNfse.DataEmissao.Date,
                 ValorNota = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                 NotaEstaCancelada = ListaNfse.CompNfse.NfseCancelamento != null,
-                MotivoCancelamento = (ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes?.IndexOf("Motivo Cancelamento:") ?? -1) < 0 ? null : ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21),
+                MotivoCancelamento = (ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes?.IndexOf("Motivo Cancelamento:") ?? -1) < 0 ? null : ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Substring(Math.Min(ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21, ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.Length)),
                 Xml = ListaNfse.CompNfse.Xml,
                 NumeroNota = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.Numero),
                 NumeroRPS = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero),
@@ -107,7 +107,7 @@ namespace WebServices.WS_Sydavia_Syvatra_Producao {
 
         IGerarNfseRespostaListaNfse IGerarNfseResposta.ListaNfse { get => ListaNfse; set => ListaNfse = Layout.GetLayout(value); }
         ItcMensagemRetorno[] IGerarNfseResposta.ListaMensagemRetorno { get => ListaMensagemRetorno; set => ListaMensagemRetorno = Layout.GetLayout(value); }
-        public override string ChaveNFSe => NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => NotaUnica?.ChaveNFSe;
     }
 
 

@@ -278,15 +278,15 @@ namespace WebServices.WS_Sydavia_Syvatra_Producao {
 
         public override long NumeroLote => 0;
 
-        public override string MensagemRetorno => ListaMensagemRetorno is not null ? ListaMensagemRetorno.FirstOrDefault().Mensagem : ListaMensagemRetornoLote is not null ? string.Join(Environment.NewLine, ListaMensagemRetornoLote.FirstOrDefault().Mensagem) : string.Empty;
+        public override string MensagemRetorno => ListaMensagemRetorno is not null ? ListaMensagemRetorno.FirstOrDefault()?.Mensagem : ListaMensagemRetornoLote is not null ? string.Join(Environment.NewLine, ListaMensagemRetornoLote.Select(x => x.Mensagem)) : string.Empty;
 
-        public override IEnumerable<RetornoNotaFiscal> NotasFiscais => ListaNfse?.CompNfse.Select(compNfse => new RetornoNotaFiscal {
-            Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf ?? compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-            Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+        public override IEnumerable<RetornoNotaFiscal> NotasFiscais => ListaNfse?.CompNfse?.Select(compNfse => new RetornoNotaFiscal {
+            Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf ?? compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+            Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
             DataEmissao = compNfse.Nfse.InfNfse.DataEmissao.Date,
             ValorNota = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
             NotaEstaCancelada = compNfse.NfseCancelamento is not null,
-            MotivoCancelamento = compNfse.Nfse.InfNfse.OutrasInformacoes.Substring(compNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21),
+            MotivoCancelamento = compNfse.Nfse.InfNfse.OutrasInformacoes is string outrasInformacoes && outrasInformacoes.IndexOf("Motivo Cancelamento:") is int indiceMotivo && indiceMotivo >= 0 ? outrasInformacoes.Substring(Math.Min(indiceMotivo + 21, outrasInformacoes.Length)) : null,
             Xml = compNfse.Xml,
             NumeroNota = int.Parse(compNfse.Nfse.InfNfse.Numero),
             NumeroRPS = int.Parse(compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero),
@@ -294,11 +294,11 @@ namespace WebServices.WS_Sydavia_Syvatra_Producao {
             ChaveNFSe = compNfse.Nfse.InfNfse.Id
         }) ?? Enumerable.Empty<RetornoNotaFiscal>();
 
-        public override bool Sucesso => ListaNfse is not null || ListaMensagemRetorno?.FirstOrDefault().Codigo == "E178";
+        public override bool Sucesso => ListaNfse is not null || ListaMensagemRetorno?.FirstOrDefault()?.Codigo == "E178";
 
         public override bool NotaJaCancelada => CodigoErro == "E79";
 
-        public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
 
         public override bool NotaEmProcessamento => false;
 
@@ -306,7 +306,7 @@ namespace WebServices.WS_Sydavia_Syvatra_Producao {
         ItcMensagemRetorno[] IConsultarLoteRpsResposta.ListaMensagemRetorno { get => ListaMensagemRetorno; set => ListaMensagemRetorno = WebServices.Xml_Sources.GetLayout_Syvatra.GetLayout_Syvatra.GetLayout(value); }
         ItcMensagemRetornoLote[] IConsultarLoteRpsResposta.ListaMensagemRetornoLote { get => ListaMensagemRetornoLote; set => ListaMensagemRetornoLote = WebServices.Xml_Sources.GetLayout_Syvatra.GetLayout_Syvatra.GetLayout(value); }
 
-        public override string ChaveNFSe => NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => NotaUnica?.ChaveNFSe;
     }
     
     [System.SerializableAttribute()]
@@ -340,7 +340,7 @@ namespace WebServices.WS_Sydavia_Syvatra_Producao {
             }
         }
 
-        protected override IXmlClass[] ChainClassCollection => (ListaMensagemAlertaRetorno ?? Enumerable.Empty<GenericXmlClass>()).Cast<GenericXmlClass>().Concat(CompNfse).ToArray();
+        protected override IXmlClass[] ChainClassCollection => (ListaMensagemAlertaRetorno ?? Enumerable.Empty<GenericXmlClass>()).Cast<GenericXmlClass>().Concat(CompNfse ?? Enumerable.Empty<GenericXmlClass>()).ToArray();
 
         ItcCompNfse[] IConsultarLoteRpsRespostaListaNfse.CompNfse { get => CompNfse; set => CompNfse = WebServices.Xml_Sources.GetLayout_Syvatra.GetLayout_Syvatra.GetLayout(value); }
         ItcMensagemRetorno[] IConsultarLoteRpsRespostaListaNfse.ListaMensagemAlertaRetorno { get => ListaMensagemAlertaRetorno; set => ListaMensagemAlertaRetorno = WebServices.Xml_Sources.GetLayout_Syvatra.GetLayout_Syvatra.GetLayout(value); }

@@ -246,15 +246,15 @@ namespace WebServices.WS_Sydavia_Syvatra_Producao {
             get {
                 if (this.Sucesso) return string.Empty;
 
-                var msg = this.ListaMensagemRetorno.FirstOrDefault();
-                if (msg.Codigo == "E78") {
+                var msg = this.ListaMensagemRetorno?.FirstOrDefault();
+                if (msg?.Codigo == "E78") {
                     return "RPS não encontrado.";
                 }
-                else if (msg.Codigo == "E43") {
+                else if (msg?.Codigo == "E43") {
                     return "Inscrição Municipal ou Prestador não identificado.";
                 }
 
-                return msg.Mensagem;
+                return msg?.Mensagem;
 
             }
         }
@@ -267,13 +267,13 @@ namespace WebServices.WS_Sydavia_Syvatra_Producao {
 
                 return new List<RetornoNotaFiscal>() {
                     new RetornoNotaFiscal() {
-                        Tomador_CPFCNPJ = this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj ?? this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf,
-                        Tomador_Nome = this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+                        Tomador_CPFCNPJ = this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj ?? this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf,
+                        Tomador_Nome = this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                         DataEmissao = this.CompNfse.Nfse.InfNfse.DataEmissao.Date,
                         ValorNota = this.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                         NotaEstaCancelada = this.CompNfse.NfseCancelamento is not null,
                         MotivoCancelamento = this.CompNfse.Nfse.InfNfse.OutrasInformacoes is string outras && outras.IndexOf("Motivo Cancelamento:") >= 0
-                            ? outras.Substring(outras.IndexOf("Motivo Cancelamento:") + 21)
+                            ? outras.Substring(Math.Min(outras.IndexOf("Motivo Cancelamento:") + 21, outras.Length))
                             : null,
                         Xml = this.CompNfse.Xml,
                         NumeroNota = int.Parse(this.CompNfse.Nfse.InfNfse.Numero),
@@ -289,11 +289,11 @@ namespace WebServices.WS_Sydavia_Syvatra_Producao {
 
         public override bool NotaJaCancelada => this.CodigoErro == "E79";
 
-        public override string CodigoErro => this.ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string CodigoErro => this.ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
 
         public override bool NotaEmProcessamento => false;
 
-        public override string ChaveNFSe => this.NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => this.NotaUnica?.ChaveNFSe;
 
         protected override XmlSources.Classes.Bases.Interfaces.IXmlClass[] ChainClassCollection => (this.ListaMensagemRetorno ?? Enumerable.Empty<GenericXmlClass>()).Concat(new GenericXmlClass[] { this.CompNfse }).ToArray();
 
@@ -365,7 +365,7 @@ namespace WebServices.WS_Sydavia_Syvatra_Producao {
 
         public override bool NotaJaCancelada => this.CodigoErro == "E79";
 
-        public override string CodigoErro => this.ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string CodigoErro => this.ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
 
         WebServices.Xml_Sources.ItcMensagemRetorno[] WebServices.Xml_Sources.IEnviarLoteRpsResposta.ListaMensagemRetorno {
             get => this.ListaMensagemRetorno;

@@ -77,16 +77,16 @@ namespace WebServices.WS_Sydavia_ValraRio_Producao
         }
         protected override IXmlClass[] ChainClassCollection => (ListaMensagemRetorno ?? Enumerable.Empty<GenericXmlClass>())?.Concat(ListaMensagemRetornoLote ?? Enumerable.Empty<GenericXmlClass>())?.Concat(new GenericXmlClass[] { ListaNfse })?.ToArray();
 
-        public override string MensagemRetorno => (ListaMensagemRetorno is not null ? ListaMensagemRetorno.FirstOrDefault().Mensagem : ListaMensagemRetornoLote is not null ? string.Join(Environment.NewLine, ListaMensagemRetornoLote.FirstOrDefault().Mensagem) : string.Empty);
+        public override string MensagemRetorno => (ListaMensagemRetorno is not null ? ListaMensagemRetorno.FirstOrDefault()?.Mensagem : ListaMensagemRetornoLote is not null ? string.Join(Environment.NewLine, ListaMensagemRetornoLote.Select(x => x.Mensagem)) : string.Empty);
 
-        public override IEnumerable<RetornoNotaFiscal> NotasFiscais => ListaNfse?.CompNfse.Select(compNfse => new RetornoNotaFiscal
+        public override IEnumerable<RetornoNotaFiscal> NotasFiscais => ListaNfse?.CompNfse?.Select(compNfse => new RetornoNotaFiscal
         {
-            Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf ?? compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-            Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+            Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf ?? compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+            Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
             DataEmissao = compNfse.Nfse.InfNfse.DataEmissao.Date,
             ValorNota = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
             NotaEstaCancelada = compNfse.NfseCancelamento is not null,
-            MotivoCancelamento = compNfse.Nfse.InfNfse.OutrasInformacoes.Substring(compNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21),
+            MotivoCancelamento = compNfse.Nfse.InfNfse.OutrasInformacoes is string outrasInformacoes && outrasInformacoes.IndexOf("Motivo Cancelamento:") is int indiceMotivo && indiceMotivo >= 0 ? outrasInformacoes.Substring(Math.Min(indiceMotivo + 21, outrasInformacoes.Length)) : null,
             Xml = compNfse.Xml,
             NumeroNota = int.Parse(compNfse.Nfse.InfNfse.Numero),
             NumeroRPS = int.Parse(compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero),
@@ -95,11 +95,11 @@ namespace WebServices.WS_Sydavia_ValraRio_Producao
         }) ?? Enumerable.Empty<RetornoNotaFiscal>();
 
 
-        public override bool Sucesso => ListaNfse is not null || ListaMensagemRetorno?.FirstOrDefault().Codigo == "E178";
+        public override bool Sucesso => ListaNfse is not null || ListaMensagemRetorno?.FirstOrDefault()?.Codigo == "E178";
 
         public override bool NotaJaCancelada => CodigoErro == "E79";
 
-        public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string CodigoErro => ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
 
         public override bool NotaEmProcessamento => false;
 
@@ -121,6 +121,6 @@ namespace WebServices.WS_Sydavia_ValraRio_Producao
             set => ListaMensagemRetornoLote = Xml_Sources.GetLayout_ValraRio.GetLayout_ValraRio.GetLayout<tcMensagemRetornoLote>(value);
         }
 
-        public override string ChaveNFSe => NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => NotaUnica?.ChaveNFSe;
     }
 }

@@ -44,7 +44,7 @@ namespace WebServices.WS_Sydavia_ValraRio_Producao
             }
         }
 
-        protected override IXmlClass[] ChainClassCollection => (ListaMensagemAlertaRetorno ?? Enumerable.Empty<GenericXmlClass>()).Cast<GenericXmlClass>().Concat(CompNfse).ToArray();
+        protected override IXmlClass[] ChainClassCollection => (ListaMensagemAlertaRetorno ?? Enumerable.Empty<GenericXmlClass>()).Cast<GenericXmlClass>().Concat(CompNfse ?? Enumerable.Empty<GenericXmlClass>()).ToArray();
 
         Xml_Sources.ItcCompNfse[] Xml_Sources.IConsultarLoteRpsRespostaListaNfse.CompNfse
         {

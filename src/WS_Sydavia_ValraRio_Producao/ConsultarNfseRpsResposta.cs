@@ -16,7 +16,7 @@ namespace WebServices.WS_Sydavia_ValraRio_Producao {
         [XmlArrayItem("MensagemRetorno", IsNullable = false)]
         public tcMensagemRetorno[] ListaMensagemRetorno { get; set; }
 
-        public override string MensagemRetorno => this.Sucesso ? string.Empty : string.Join(Environment.NewLine, this.ListaMensagemRetorno.Select(x => x.Mensagem + "\n\n" + x.Correcao));
+        public override string MensagemRetorno => this.Sucesso ? string.Empty : string.Join(Environment.NewLine, this.ListaMensagemRetorno?.Select(x => x.Mensagem + "\n\n" + x.Correcao) ?? Enumerable.Empty<string>());
 
         public override long NumeroLote => 0;
 
@@ -29,12 +29,12 @@ namespace WebServices.WS_Sydavia_ValraRio_Producao {
                 int posicaoMotivo = infNfse.OutrasInformacoes?.IndexOf("Motivo Cancelamento:") ?? -1;
                 return new List<RetornoNotaFiscal>() {
                     new RetornoNotaFiscal() {
-                        Tomador_CPFCNPJ = declaracao.Tomador.IdentificacaoTomador.CpfCnpj.Cpf ?? declaracao.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-                        Tomador_Nome = declaracao.Tomador.RazaoSocial,
+                        Tomador_CPFCNPJ = declaracao.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf ?? declaracao.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+                        Tomador_Nome = declaracao.Tomador?.RazaoSocial,
                         DataEmissao = infNfse.DataEmissao.Date,
                         ValorNota = declaracao.Servico.Valores.ValorServicos,
                         NotaEstaCancelada = this.CompNfse.NfseCancelamento is not null,
-                        MotivoCancelamento = posicaoMotivo >= 0 ? infNfse.OutrasInformacoes.Substring(posicaoMotivo + 21) : null,
+                        MotivoCancelamento = posicaoMotivo >= 0 ? infNfse.OutrasInformacoes.Substring(Math.Min(posicaoMotivo + 21, infNfse.OutrasInformacoes.Length)) : null,
                         Xml = this.CompNfse.Xml,
                         NumeroNota = int.Parse(infNfse.Numero),
                         NumeroRPS = int.Parse(declaracao.Rps.IdentificacaoRps.Numero),

@@ -354,7 +354,7 @@ namespace WebServices.WS_Sydavia_ValraRio_Producao
             }
         }
 
-        public override long NumeroRPS => int.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
+        public override long NumeroRPS => long.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
         protected override IXmlClass[] ChainClassCollection => new[] { Rps };
 
         ItcDeclaracaoPrestacaoServico IGerarNfseEnvio.Rps { get => Rps; set => Rps = (tcDeclaracaoPrestacaoServico)GetLayout_ValraRio.GetLayout<tcDeclaracaoPrestacaoServico>(value); }
@@ -409,7 +409,7 @@ namespace WebServices.WS_Sydavia_ValraRio_Producao
 
         public override bool NotaJaCancelada => CodigoErro is "E79";
 
-        public override string? CodigoErro => ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string? CodigoErro => ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
 
 
         public override IEnumerable<XmlSources.Classes.Bases.RetornoNotaFiscal> NotasFiscais
@@ -424,8 +424,8 @@ namespace WebServices.WS_Sydavia_ValraRio_Producao
                     {
                         new RetornoNotaFiscal
                         {
-                            Tomador_CPFCNPJ = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf ?? ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-                            Tomador_Nome = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+                            Tomador_CPFCNPJ = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf ?? ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+                            Tomador_Nome = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                             DataEmissao = ListaNfse.CompNfse.Nfse.InfNfse.DataEmissao.Date,
                             ValorNota = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                             NotaEstaCancelada = ListaNfse.CompNfse.NfseCancelamento is not null,
@@ -446,7 +446,7 @@ namespace WebServices.WS_Sydavia_ValraRio_Producao
         public override long NumeroLote => throw new NotImplementedException();
         IGerarNfseRespostaListaNfse IGerarNfseResposta.ListaNfse { get => ListaNfse; set => ListaNfse = (GerarNfseRespostaListaNfse)GetLayout_ValraRio.GetLayout<GerarNfseRespostaListaNfse>(value); }
         ItcMensagemRetorno[] IGerarNfseResposta.ListaMensagemRetorno { get => ListaMensagemRetorno; set => ListaMensagemRetorno = (tcMensagemRetorno[])GetLayout_ValraRio.GetLayout<tcMensagemRetorno>(value); }
-        public override string ChaveNFSe => base.NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => base.NotaUnica?.ChaveNFSe;
     }
     
     /// <remarks/>
@@ -570,13 +570,13 @@ namespace WebServices.WS_Sydavia_ValraRio_Producao
         {
             get
             {
-                return !Sucesso ? String.Join(Environment.NewLine, ListaMensagemRetorno?.Select(x => x.Mensagem + "\n\n" + x.Correcao)) : "Nfs-e foi cancelada com sucesso!";
+                return !Sucesso ? String.Join(Environment.NewLine, ListaMensagemRetorno?.Select(x => x.Mensagem + "\n\n" + x.Correcao) ?? Enumerable.Empty<string>()) : "Nfs-e foi cancelada com sucesso!";
             }
         }
         public override bool Sucesso => (RetCancelamento is not null);
         public override bool NotaJaCancelada => CodigoErro is "E79";
 
-        public override string? CodigoErro => ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string? CodigoErro => ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
 
         public override IEnumerable<XmlSources.Classes.Bases.RetornoNotaFiscal> NotasFiscais => throw new NotImplementedException();
 

@@ -64,14 +64,14 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
                             .Concat(ListaMensagemRetornoLote ?? Enumerable.Empty<GenericXmlClass>()) select a)
                         .Concat(new GenericXmlClass[] { ListaNfse }).ToArray();
         public override string MensagemRetorno => this.ListaMensagemRetorno != null
-                    ? this.ListaMensagemRetorno.FirstOrDefault().Mensagem
+                    ? this.ListaMensagemRetorno.FirstOrDefault()?.Mensagem
                     : this.ListaMensagemRetornoLote != null
-                        ? string.Join(Environment.NewLine, this.ListaMensagemRetornoLote.FirstOrDefault().Mensagem)
+                        ? string.Join(Environment.NewLine, this.ListaMensagemRetornoLote.Select(x => x.Mensagem))
                         : string.Empty;
-        public override IEnumerable<RetornoNotaFiscal> NotasFiscais => this.ListaNfse?.CompNfse.Select(compNfse => new RetornoNotaFiscal {
-                            Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf
-                                                    ?? compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-                            Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+        public override IEnumerable<RetornoNotaFiscal> NotasFiscais => this.ListaNfse?.CompNfse?.Select(compNfse => new RetornoNotaFiscal {
+                            Tomador_CPFCNPJ = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf
+                                                    ?? compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+                            Tomador_Nome = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                             DataEmissao = compNfse.Nfse.InfNfse.DataEmissao.Date,
                             ValorNota = compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                             NotaEstaCancelada = compNfse.NfseCancelamento != null,
@@ -84,14 +84,14 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
                             CodigoVerificacao = compNfse.Nfse.InfNfse.CodigoVerificacao,
                             ChaveNFSe = compNfse.Nfse.InfNfse.Id
                         }) ?? Enumerable.Empty<RetornoNotaFiscal>();
-        public override bool Sucesso => this.ListaNfse != null || this.ListaMensagemRetorno?.FirstOrDefault().Codigo == "E178";
+        public override bool Sucesso => this.ListaNfse != null || this.ListaMensagemRetorno?.FirstOrDefault()?.Codigo == "E178";
         public override bool NotaJaCancelada => this.CodigoErro == "E79";
-        public override string CodigoErro => this.ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string CodigoErro => this.ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
         public override bool NotaEmProcessamento => false;
         WebServices.Xml_Sources.IConsultarLoteRpsRespostaListaNfse WebServices.Xml_Sources.IConsultarLoteRpsResposta.ListaNfse { get => ListaNfse; set => ListaNfse = WebServices.Xml_Sources.GetLayout_Weldevel.GetLayout_Weldevel.GetLayout(value); }
         WebServices.Xml_Sources.ItcMensagemRetorno[] WebServices.Xml_Sources.IConsultarLoteRpsResposta.ListaMensagemRetorno { get => ListaMensagemRetorno; set => ListaMensagemRetorno = WebServices.Xml_Sources.GetLayout_Weldevel.GetLayout_Weldevel.GetLayout(value); }
         WebServices.Xml_Sources.ItcMensagemRetornoLote[] WebServices.Xml_Sources.IConsultarLoteRpsResposta.ListaMensagemRetornoLote { get => ListaMensagemRetornoLote; set => ListaMensagemRetornoLote = WebServices.Xml_Sources.GetLayout_Weldevel.GetLayout_Weldevel.GetLayout(value); }
-        public override string ChaveNFSe => this.NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => this.NotaUnica?.ChaveNFSe;
     }
 
     [System.SerializableAttribute()]
@@ -127,7 +127,7 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
         }
 
         protected override IXmlClass[] ChainClassCollection => (from a in ListaMensagemAlertaRetorno ?? Enumerable.Empty<GenericXmlClass>() select a)
-                        .Concat(CompNfse).ToArray();
+                        .Concat(CompNfse ?? Enumerable.Empty<GenericXmlClass>()).ToArray();
         WebServices.Xml_Sources.ItcCompNfse[] WebServices.Xml_Sources.IConsultarLoteRpsRespostaListaNfse.CompNfse { get => CompNfse; set => CompNfse = WebServices.Xml_Sources.GetLayout_Weldevel.GetLayout_Weldevel.GetLayout(value); }
         WebServices.Xml_Sources.ItcMensagemRetorno[] WebServices.Xml_Sources.IConsultarLoteRpsRespostaListaNfse.ListaMensagemAlertaRetorno { get => ListaMensagemAlertaRetorno; set => ListaMensagemAlertaRetorno = WebServices.Xml_Sources.GetLayout_Weldevel.GetLayout_Weldevel.GetLayout(value); }
     }

@@ -323,7 +323,7 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
         }
 
 
-        public override long NumeroRPS => int.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
+        public override long NumeroRPS => long.Parse(Rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero);
         protected override XmlSources.Classes.Bases.Interfaces.IXmlClass[] ChainClassCollection => new[] { Rps };
 
         WebServices.Xml_Sources.ItcDeclaracaoPrestacaoServico WebServices.Xml_Sources.IGerarNfseEnvio.Rps { get=>Rps; set=>Rps=WebServices.Xml_Sources.GetLayout_Weldevel.GetLayout_Weldevel.GetLayout(value); }
@@ -393,12 +393,12 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
                     {
                         new()
                         {
-                            Tomador_CPFCNPJ = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf ?? ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj,
-                            Tomador_Nome = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+                            Tomador_CPFCNPJ = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf ?? ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj,
+                            Tomador_Nome = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                             DataEmissao = ListaNfse.CompNfse.Nfse.InfNfse.DataEmissao.Date,
                             ValorNota = ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                             NotaEstaCancelada = ListaNfse.CompNfse.NfseCancelamento is not null,
-                            MotivoCancelamento =  ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes?.Substring(ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:")+21),
+                            MotivoCancelamento =  ListaNfse.CompNfse.Nfse.InfNfse.OutrasInformacoes is string outrasInformacoes && outrasInformacoes.IndexOf("Motivo Cancelamento:") is int indiceMotivo && indiceMotivo >= 0 ? outrasInformacoes.Substring(Math.Min(indiceMotivo + 21, outrasInformacoes.Length)) : null,
                             Xml = ListaNfse.CompNfse.Xml,
                             NumeroNota = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.Numero),
                             NumeroRPS = int.Parse(ListaNfse.CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero),
@@ -414,7 +414,7 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
 
         WebServices.Xml_Sources.ItcMensagemRetorno[] WebServices.Xml_Sources.IGerarNfseResposta.ListaMensagemRetorno { get=>ListaMensagemRetorno; set=> ListaMensagemRetorno=WebServices.Xml_Sources.GetLayout_Weldevel.GetLayout_Weldevel.GetLayout(value); }
 
-        public override string ChaveNFSe => NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => NotaUnica?.ChaveNFSe;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
@@ -531,7 +531,7 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
             }
         }
 
-        public override string MensagemRetorno => Sucesso ? "Nfs-e foi cancelada com sucesso!" : string.Join(Environment.NewLine, ListaMensagemRetorno?.Select(x => x.Mensagem + "\n\n" + x.Correcao));
+        public override string MensagemRetorno => Sucesso ? "Nfs-e foi cancelada com sucesso!" : string.Join(Environment.NewLine, ListaMensagemRetorno?.Select(x => x.Mensagem + "\n\n" + x.Correcao) ?? Enumerable.Empty<string>());
 
         public override bool Sucesso => RetCancelamento is not null;
 

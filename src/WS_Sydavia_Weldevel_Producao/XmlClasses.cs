@@ -401,7 +401,7 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
 
         public override bool NotaJaCancelada => this.CodigoErro == "E79";
 
-        public override string CodigoErro => this.ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string CodigoErro => this.ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
     }
     
     /// <remarks/>
@@ -540,13 +540,13 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
                 if (Sucesso) return string.Empty;
                 else
                 {
-                    tcMensagemRetorno msg = ListaMensagemRetorno.FirstOrDefault();
-                    if (msg.Codigo == "E78")
+                    tcMensagemRetorno msg = ListaMensagemRetorno?.FirstOrDefault();
+                    if (msg?.Codigo == "E78")
                         return "RPS não encontrado.";
-                    else if (msg.Codigo == "E43")
+                    else if (msg?.Codigo == "E43")
                         return "Inscrição Municipal ou Prestador não identificado.";
                     else
-                        return msg.Mensagem;
+                        return msg?.Mensagem;
                 }
             }
         }
@@ -557,12 +557,12 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
 
                 var nfs = new List<XmlSources.Classes.Bases.RetornoNotaFiscal>() { 
                     new XmlSources.Classes.Bases.RetornoNotaFiscal() { 
-                        Tomador_CPFCNPJ = CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cnpj ?? CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.IdentificacaoTomador.CpfCnpj.Cpf,
-                        Tomador_Nome = CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador.RazaoSocial,
+                        Tomador_CPFCNPJ = CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cnpj ?? CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.IdentificacaoTomador?.CpfCnpj?.Cpf,
+                        Tomador_Nome = CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador?.RazaoSocial,
                         DataEmissao = CompNfse.Nfse.InfNfse.DataEmissao.Date,
                         ValorNota = CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos,
                         NotaEstaCancelada = CompNfse.NfseCancelamento is not null,
-                        MotivoCancelamento = CompNfse.Nfse.InfNfse.OutrasInformacoes?.Substring(CompNfse.Nfse.InfNfse.OutrasInformacoes.IndexOf("Motivo Cancelamento:") + 21),
+                        MotivoCancelamento = CompNfse.Nfse.InfNfse.OutrasInformacoes is string outrasInformacoes && outrasInformacoes.IndexOf("Motivo Cancelamento:") is int indiceMotivo && indiceMotivo >= 0 ? outrasInformacoes.Substring(Math.Min(indiceMotivo + 21, outrasInformacoes.Length)) : null,
                         Xml = CompNfse.Xml,
                         NumeroNota = int.Parse(CompNfse.Nfse.InfNfse.Numero),
                         NumeroRPS = int.Parse(CompNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero),
@@ -579,11 +579,11 @@ namespace WebServices.WS_Sydavia_Weldevel_Producao {
 
         public override bool NotaJaCancelada => this.CodigoErro == "E79";
 
-        public override string CodigoErro => this.ListaMensagemRetorno?.FirstOrDefault().Codigo;
+        public override string CodigoErro => this.ListaMensagemRetorno?.FirstOrDefault()?.Codigo;
 
         public override bool NotaEmProcessamento => false;
 
-        public override string ChaveNFSe => base.NotaUnica.ChaveNFSe;
+        public override string ChaveNFSe => base.NotaUnica?.ChaveNFSe;
 
         protected override XmlSources.Classes.Bases.Interfaces.IXmlClass[] ChainClassCollection => 
             (from bases in new IEnumerable<XmlSources.Classes.Bases.GenericXmlClass>[] 

@@ -164,6 +164,16 @@ namespace WebServices.Tests
         }
 
         [Fact]
+        public void EarlierLayout_EnviarLoteRpsRespostaWithAnEmptyMessageList_IsASuccessWithNoCode()
+        {
+            var resposta = Ler<Anterior.EnviarLoteRpsResposta>($"<EnviarLoteRpsResposta xmlns=\"{DsfCampoGrandeTests.Ns.NamespaceName}\"><Protocolo>1</Protocolo><ListaMensagemRetorno /></EnviarLoteRpsResposta>");
+
+            Assert.True(resposta.Sucesso);
+            Assert.Null(resposta.CodigoErro);
+            Assert.False(resposta.NotaJaCancelada);
+        }
+
+        [Fact]
         public void EarlierLayout_ReadFromTheAnswersXml_GivesTheSameResults()
         {
             var emitida = Emitir("107");

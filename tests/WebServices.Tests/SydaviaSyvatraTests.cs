@@ -103,6 +103,38 @@ namespace WebServices.Tests
             Assert.ThrowsAny<WebException>(() => Ws(semServico).EmitirNfse(new GerarNfseEnvio { Rps = Declaracao("106").GetLayout() }, "usuario", "senha"));
         }
 
+        [Fact]
+        public void EmitirNfse_WithoutTomador_ReturnsTheNote()
+        {
+            var declaracao = Declaracao("107");
+            ((InfDeclaracaoPrestacaoServico)declaracao.InfDeclaracaoPrestacaoServico).Tomador = null;
+
+            var nota = ((RetornoComNotaXmlClass)Ws().EmitirNfse(new GerarNfseEnvio { Rps = declaracao.GetLayout() }, "usuario", "senha")).NotaUnica;
+
+            Assert.Equal(107, nota.NumeroRPS);
+            Assert.Null(nota.Tomador_CPFCNPJ);
+            Assert.Null(nota.Tomador_Nome);
+        }
+
+        [Fact]
+        public void ConsultarLoteRpsResposta_ReadsAnOpenAndACancelledNote()
+        {
+            var aberta = ((GerarNfseResposta)Emitir("108")).ListaNfse.CompNfse;
+            var numero = Emitir("109").NotaUnica.NumeroNota.ToString();
+            Ws().CancelarNfse(new CancelarNfseEnvio { Pedido = Pedido(numero, Prestador, 3550308, 2).GetLayout() }, "usuario", "senha");
+            IConsultarNfseRpsEnvio consulta = new ConsultarNfseRpsEnvio();
+            consulta.IdentificacaoRps = IdRps("109", "A");
+            consulta.Prestador = Prestador;
+            var cancelada = ((ConsultarNfseRpsResposta)Ws().ConsultarNfsePorRps((ConsultarNfseRpsEnvio)consulta, "usuario", "senha")).CompNfse;
+
+            var notas = new ConsultarLoteRpsResposta { ListaNfse = new ConsultarLoteRpsRespostaListaNfse { CompNfse = new[] { aberta, cancelada } } }.NotasFiscais.ToList();
+
+            Assert.Equal(new[] { 108, 109 }, notas.Select(n => n.NumeroRPS));
+            Assert.Null(notas[0].MotivoCancelamento);
+            Assert.True(notas[1].NotaEstaCancelada);
+            Assert.Equal("2", notas[1].MotivoCancelamento);
+        }
+
         // This town's figures in the consuming program's own objects (Consumidor).
         private static Identificacao Prestador => Consumidor.Prestador("12345");
 

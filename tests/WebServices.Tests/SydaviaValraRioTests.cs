@@ -112,6 +112,25 @@ namespace WebServices.Tests
             Assert.Empty(semConexao.NotasFiscais);
         }
 
+        [Fact]
+        public void ConsultarLoteRpsResposta_ReadsAnOpenAndACancelledNote()
+        {
+            var aberta = ((GerarNfseResposta)Emitir("207")).ListaNfse.CompNfse;
+            var numero = Emitir("208").NotaUnica.NumeroNota.ToString();
+            Ws().CancelarNfse(new CancelarNfseEnvio { Pedido = Pedido(numero, Prestador, 3304557, 2).GetLayout<tcPedidoCancelamento>() }, "usuario", "senha");
+            IConsultarNfseRpsEnvio consulta = new ConsultarNfseRpsEnvio();
+            consulta.IdentificacaoRps = IdRps("208", "B");
+            consulta.Prestador = Prestador;
+            var cancelada = ((ConsultarNfseRpsResposta)Ws().ConsultarNfsePorRps((ConsultarNfseRpsEnvio)consulta, "usuario", "senha")).CompNfse;
+
+            var notas = new ConsultarLoteRpsResposta { ListaNfse = new ConsultarLoteRpsRespostaListaNfse { CompNfse = new[] { aberta, cancelada } } }.NotasFiscais.ToList();
+
+            Assert.Equal(new[] { 207, 208 }, notas.Select(n => n.NumeroRPS));
+            Assert.Null(notas[0].MotivoCancelamento);
+            Assert.True(notas[1].NotaEstaCancelada);
+            Assert.Equal("2", notas[1].MotivoCancelamento);
+        }
+
         // This town's figures in the consuming program's own objects (Consumidor).
         private static Identificacao Prestador => Consumidor.Prestador("54321", "44555666000172");
 
